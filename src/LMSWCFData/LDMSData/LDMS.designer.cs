@@ -9,8 +9,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_StdMaster")]
-	public class tbl_StdMaster : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_StdMaster")]
+	public class tbl_StdMaster : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -36,7 +36,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string StdKey
 		{
@@ -49,7 +49,7 @@ namespace LMSWCFData.LDMSData
 				if (_StdKey != value)
 				{
 					this.ReportPropertyChanging("StdKey");
-					_StdKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_StdKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					this.ReportPropertyChanged("StdKey");
 				}
 			}
@@ -59,7 +59,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string FirstName
 		{
@@ -70,7 +70,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("FirstName");
-				_FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("FirstName");
 			}
 		}
@@ -79,7 +79,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string LastName
 		{
@@ -90,7 +90,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("LastName");
-				_LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("LastName");
 			}
 		}
@@ -99,7 +99,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime DOB
 		{
@@ -110,7 +110,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("DOB");
-				_DOB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DOB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("DOB");
 			}
 		}
@@ -119,7 +119,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Gender
 		{
@@ -130,7 +130,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Gender");
-				_Gender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Gender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("Gender");
 			}
 		}
@@ -139,7 +139,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string GFName
 		{
@@ -150,7 +150,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("GFName");
-				_GFName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_GFName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("GFName");
 			}
 		}
@@ -159,7 +159,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string GOccupation
 		{
@@ -170,7 +170,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("GOccupation");
-				_GOccupation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_GOccupation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("GOccupation");
 			}
 		}
@@ -179,7 +179,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string MotherName
 		{
@@ -190,7 +190,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("MotherName");
-				_MotherName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_MotherName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("MotherName");
 			}
 		}
@@ -199,7 +199,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Address
 		{
@@ -210,7 +210,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Address");
-				_Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("Address");
 			}
 		}
@@ -219,7 +219,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string City
 		{
@@ -230,7 +230,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("City");
-				_City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("City");
 			}
 		}
@@ -239,7 +239,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string State
 		{
@@ -250,7 +250,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("State");
-				_State = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_State = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("State");
 			}
 		}
@@ -259,7 +259,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Pin
 		{
@@ -270,7 +270,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Pin");
-				_Pin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Pin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("Pin");
 			}
 		}
@@ -279,7 +279,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Phone
 		{
@@ -290,7 +290,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Phone");
-				_Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("Phone");
 			}
 		}
@@ -299,7 +299,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Email
 		{
@@ -310,7 +310,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Email");
-				_Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("Email");
 			}
 		}
@@ -319,7 +319,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Mobile
 		{
@@ -330,7 +330,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Mobile");
-				_Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("Mobile");
 			}
 		}
@@ -339,7 +339,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string FinYear
 		{
@@ -350,7 +350,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("FinYear");
-				_FinYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_FinYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("FinYear");
 			}
 		}
@@ -359,7 +359,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<byte> Aflag
 		{
@@ -370,7 +370,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Aflag");
-				_Aflag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Aflag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("Aflag");
 			}
 		}
@@ -379,7 +379,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string FormEntryStdKey
 		{
@@ -390,7 +390,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("FormEntryStdKey");
-				_FormEntryStdKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_FormEntryStdKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("FormEntryStdKey");
 			}
 		}
@@ -399,7 +399,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string CrsCode
 		{
@@ -410,7 +410,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("CrsCode");
-				_CrsCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CrsCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("CrsCode");
 			}
 		}
@@ -419,7 +419,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string CreatedBy
 		{
@@ -430,7 +430,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("CreatedBy");
-				_CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("CreatedBy");
 			}
 		}
@@ -439,7 +439,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.DateTime> CreatedDate
 		{
@@ -450,7 +450,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("CreatedDate");
-				_CreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_CreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("CreatedDate");
 			}
 		}
@@ -459,7 +459,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string USID
 		{
@@ -470,7 +470,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("USID");
-				_USID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_USID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("USID");
 			}
 		}
@@ -479,7 +479,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<byte> StateCode
 		{
@@ -490,7 +490,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("StateCode");
-				_StateCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_StateCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("StateCode");
 			}
 		}
@@ -499,7 +499,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Category
 		{
@@ -510,7 +510,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Category");
-				_Category = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Category = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("Category");
 			}
 		}
@@ -519,7 +519,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string BloodGroup
 		{
@@ -530,7 +530,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("BloodGroup");
-				_BloodGroup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_BloodGroup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("BloodGroup");
 			}
 		}
@@ -539,7 +539,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string PhoneOther
 		{
@@ -550,7 +550,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("PhoneOther");
-				_PhoneOther = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_PhoneOther = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("PhoneOther");
 			}
 		}
@@ -559,7 +559,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string SchoolName
 		{
@@ -570,7 +570,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("SchoolName");
-				_SchoolName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_SchoolName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("SchoolName");
 			}
 		}
@@ -579,7 +579,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string LastPercentage
 		{
@@ -590,7 +590,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("LastPercentage");
-				_LastPercentage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_LastPercentage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("LastPercentage");
 			}
 		}
@@ -599,7 +599,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string LastGrade
 		{
@@ -610,7 +610,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("LastGrade");
-				_LastGrade = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_LastGrade = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("LastGrade");
 			}
 		}
@@ -619,7 +619,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string ClassStudying
 		{
@@ -630,7 +630,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("ClassStudying");
-				_ClassStudying = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ClassStudying = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("ClassStudying");
 			}
 		}
@@ -639,7 +639,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string ImageFilePath
 		{
@@ -650,7 +650,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("ImageFilePath");
-				_ImageFilePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ImageFilePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("ImageFilePath");
 			}
 		}
@@ -659,7 +659,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string ParentSalutation
 		{
@@ -670,7 +670,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("ParentSalutation");
-				_ParentSalutation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ParentSalutation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("ParentSalutation");
 			}
 		}
@@ -679,7 +679,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string EduSession
 		{
@@ -690,7 +690,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("EduSession");
-				_EduSession = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_EduSession = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("EduSession");
 			}
 		}
@@ -699,7 +699,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string AakashianDtls
 		{
@@ -710,7 +710,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("AakashianDtls");
-				_AakashianDtls = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_AakashianDtls = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("AakashianDtls");
 			}
 		}
@@ -719,7 +719,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string IPAddress
 		{
@@ -730,7 +730,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("IPAddress");
-				_IPAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_IPAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("IPAddress");
 			}
 		}
@@ -739,7 +739,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string ALMSCreatedBy
 		{
@@ -750,7 +750,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("ALMSCreatedBy");
-				_ALMSCreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ALMSCreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("ALMSCreatedBy");
 			}
 		}
@@ -759,7 +759,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.DateTime> ALMSCreatedDate
 		{
@@ -770,7 +770,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("ALMSCreatedDate");
-				_ALMSCreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_ALMSCreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ALMSCreatedDate");
 			}
 		}
@@ -779,7 +779,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string ASMSCreatedBy
 		{
@@ -790,7 +790,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("ASMSCreatedBy");
-				_ASMSCreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ASMSCreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("ASMSCreatedBy");
 			}
 		}
@@ -799,7 +799,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.DateTime> ASMSCreatedDate
 		{
@@ -810,7 +810,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("ASMSCreatedDate");
-				_ASMSCreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_ASMSCreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ASMSCreatedDate");
 			}
 		}
@@ -819,7 +819,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string psEmpId
 		{
@@ -830,7 +830,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("psEmpId");
-				_psEmpId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_psEmpId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("psEmpId");
 			}
 		}
@@ -839,7 +839,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Status
 		{
@@ -850,7 +850,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Status");
-				_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("Status");
 			}
 		}
@@ -859,7 +859,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string PSRollNo
 		{
@@ -870,7 +870,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("PSRollNo");
-				_PSRollNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_PSRollNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("PSRollNo");
 			}
 		}
@@ -885,18 +885,18 @@ namespace LMSWCFData.LDMSData
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_tbl_RegMaster_tbl_StdMaster", "tbl_RegMaster")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<tbl_RegMaster> tbl_RegMaster
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_tbl_RegMaster_tbl_StdMaster", "tbl_RegMaster")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tbl_RegMaster> tbl_RegMaster
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<tbl_RegMaster>("LDMSDataModel.FK_tbl_RegMaster_tbl_StdMaster", "tbl_RegMaster");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<tbl_RegMaster>("LDMSDataModel.FK_tbl_RegMaster_tbl_StdMaster", "tbl_RegMaster");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<tbl_RegMaster>("LDMSDataModel.FK_tbl_RegMaster_tbl_StdMaster", "tbl_RegMaster", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<tbl_RegMaster>("LDMSDataModel.FK_tbl_RegMaster_tbl_StdMaster", "tbl_RegMaster", value);
 				}
 			}
 		}
@@ -909,8 +909,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_Stream")]
-	public class tbl_Stream : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_Stream")]
+	public class tbl_Stream : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -934,7 +934,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int ID
 		{
@@ -947,7 +947,7 @@ namespace LMSWCFData.LDMSData
 				if (_ID != value)
 				{
 					this.ReportPropertyChanging("ID");
-					_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("ID");
 				}
 			}
@@ -957,7 +957,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Stream
 		{
@@ -968,7 +968,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("Stream");
-				_Stream = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_Stream = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				this.ReportPropertyChanged("Stream");
 			}
 		}
@@ -977,7 +977,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public bool isActive
 		{
@@ -988,7 +988,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("isActive");
-				_isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_isActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("isActive");
 			}
 		}
@@ -997,7 +997,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string createdby
 		{
@@ -1008,7 +1008,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("createdby");
-				_createdby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_createdby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("createdby");
 			}
 		}
@@ -1017,7 +1017,7 @@ namespace LMSWCFData.LDMSData
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.DateTime> createdDate
 		{
@@ -1028,7 +1028,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				this.ReportPropertyChanging("createdDate");
-				_createdDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_createdDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("createdDate");
 			}
 		}

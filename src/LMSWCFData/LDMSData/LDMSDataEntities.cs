@@ -1,7 +1,7 @@
 namespace LMSWCFData.LDMSData {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
 
     /// <summary>
     /// Object context over the LDMSDataEntities model. Each entity set is created on first use and

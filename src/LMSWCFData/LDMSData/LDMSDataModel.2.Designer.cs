@@ -7,10 +7,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_FollowUpDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_FollowUpDetail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tbl_FollowUpDetail : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tbl_FollowUpDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ID
         {
@@ -48,7 +48,7 @@ namespace LMSWCFData.LDMSData
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -62,7 +62,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String USID
         {
@@ -74,7 +74,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnUSIDChanging(value);
                 ReportPropertyChanging("USID");
-                _USID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _USID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("USID");
                 OnUSIDChanged();
             }
@@ -87,7 +87,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FollowUpDate
         {
@@ -99,7 +99,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnFollowUpDateChanging(value);
                 ReportPropertyChanging("FollowUpDate");
-                _FollowUpDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FollowUpDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FollowUpDate");
                 OnFollowUpDateChanged();
             }
@@ -112,7 +112,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> oldfollowupdate
         {
@@ -124,7 +124,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnoldfollowupdateChanging(value);
                 ReportPropertyChanging("oldfollowupdate");
-                _oldfollowupdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _oldfollowupdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("oldfollowupdate");
                 OnoldfollowupdateChanged();
             }
@@ -137,7 +137,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreatedBy
         {
@@ -149,7 +149,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCreatedByChanging(value);
                 ReportPropertyChanging("CreatedBy");
-                _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CreatedBy");
                 OnCreatedByChanged();
             }
@@ -162,7 +162,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> CreatedDate
         {
@@ -174,7 +174,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCreatedDateChanging(value);
                 ReportPropertyChanging("CreatedDate");
-                _CreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreatedDate");
                 OnCreatedDateChanged();
             }
@@ -187,7 +187,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> SDID
         {
@@ -199,7 +199,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnSDIDChanging(value);
                 ReportPropertyChanging("SDID");
-                _SDID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SDID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SDID");
                 OnSDIDChanged();
             }
@@ -216,10 +216,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_FormEntry_StateCode")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_FormEntry_StateCode")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tbl_FormEntry_StateCode : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tbl_FormEntry_StateCode : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -245,7 +245,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte ID
         {
@@ -259,7 +259,7 @@ namespace LMSWCFData.LDMSData
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -273,7 +273,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StateName
         {
@@ -285,7 +285,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnStateNameChanging(value);
                 ReportPropertyChanging("StateName");
-                _StateName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _StateName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("StateName");
                 OnStateNameChanged();
             }
@@ -298,7 +298,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StateCode
         {
@@ -310,7 +310,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnStateCodeChanging(value);
                 ReportPropertyChanging("StateCode");
-                _StateCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _StateCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("StateCode");
                 OnStateCodeChanged();
             }
@@ -323,7 +323,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pplstcode
         {
@@ -335,7 +335,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnpplstcodeChanging(value);
                 ReportPropertyChanging("pplstcode");
-                _pplstcode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _pplstcode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("pplstcode");
                 OnpplstcodeChanged();
             }
@@ -352,10 +352,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_OnlineTransaction")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_OnlineTransaction")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tbl_OnlineTransaction : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tbl_OnlineTransaction : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -377,7 +377,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -391,7 +391,7 @@ namespace LMSWCFData.LDMSData
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -405,7 +405,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserID
         {
@@ -417,7 +417,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnUserIDChanging(value);
                 ReportPropertyChanging("UserID");
-                _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserID");
                 OnUserIDChanged();
             }
@@ -430,7 +430,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -442,7 +442,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnEmailChanging(value);
                 ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Email");
                 OnEmailChanged();
             }
@@ -455,7 +455,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String VoucherID
         {
@@ -467,7 +467,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnVoucherIDChanging(value);
                 ReportPropertyChanging("VoucherID");
-                _VoucherID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _VoucherID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("VoucherID");
                 OnVoucherIDChanged();
             }
@@ -480,7 +480,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TransactionAmount
         {
@@ -492,7 +492,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnTransactionAmountChanging(value);
                 ReportPropertyChanging("TransactionAmount");
-                _TransactionAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TransactionAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TransactionAmount");
                 OnTransactionAmountChanged();
             }
@@ -505,7 +505,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TransactionId
         {
@@ -517,7 +517,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnTransactionIdChanging(value);
                 ReportPropertyChanging("TransactionId");
-                _TransactionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TransactionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TransactionId");
                 OnTransactionIdChanged();
             }
@@ -530,7 +530,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> TransactionDate
         {
@@ -542,7 +542,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnTransactionDateChanging(value);
                 ReportPropertyChanging("TransactionDate");
-                _TransactionDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TransactionDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TransactionDate");
                 OnTransactionDateChanged();
             }
@@ -555,7 +555,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CenterName
         {
@@ -567,7 +567,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCenterNameChanging(value);
                 ReportPropertyChanging("CenterName");
-                _CenterName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CenterName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CenterName");
                 OnCenterNameChanged();
             }
@@ -580,7 +580,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CourseName
         {
@@ -592,7 +592,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCourseNameChanging(value);
                 ReportPropertyChanging("CourseName");
-                _CourseName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CourseName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CourseName");
                 OnCourseNameChanged();
             }
@@ -605,7 +605,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Source
         {
@@ -617,7 +617,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnSourceChanging(value);
                 ReportPropertyChanging("Source");
-                _Source = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Source = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Source");
                 OnSourceChanged();
             }
@@ -630,7 +630,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FirstName
         {
@@ -642,7 +642,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnFirstNameChanging(value);
                 ReportPropertyChanging("FirstName");
-                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FirstName");
                 OnFirstNameChanged();
             }
@@ -655,7 +655,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastName
         {
@@ -667,7 +667,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnLastNameChanging(value);
                 ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LastName");
                 OnLastNameChanged();
             }
@@ -680,7 +680,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CenterID
         {
@@ -692,7 +692,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCenterIDChanging(value);
                 ReportPropertyChanging("CenterID");
-                _CenterID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CenterID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CenterID");
                 OnCenterIDChanged();
             }
@@ -705,7 +705,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsUsed
         {
@@ -717,7 +717,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnIsUsedChanging(value);
                 ReportPropertyChanging("IsUsed");
-                _IsUsed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsUsed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsUsed");
                 OnIsUsedChanged();
             }
@@ -730,7 +730,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PaymodeID
         {
@@ -742,7 +742,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnPaymodeIDChanging(value);
                 ReportPropertyChanging("PaymodeID");
-                _PaymodeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PaymodeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PaymodeID");
                 OnPaymodeIDChanged();
             }
@@ -755,7 +755,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String USID
         {
@@ -767,7 +767,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnUSIDChanging(value);
                 ReportPropertyChanging("USID");
-                _USID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _USID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("USID");
                 OnUSIDChanged();
             }
@@ -780,7 +780,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> SDID
         {
@@ -792,7 +792,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnSDIDChanging(value);
                 ReportPropertyChanging("SDID");
-                _SDID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SDID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SDID");
                 OnSDIDChanged();
             }
@@ -805,7 +805,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> LastStatusCheck
         {
@@ -817,7 +817,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnLastStatusCheckChanging(value);
                 ReportPropertyChanging("LastStatusCheck");
-                _LastStatusCheck = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastStatusCheck = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastStatusCheck");
                 OnLastStatusCheckChanged();
             }
@@ -830,7 +830,7 @@ namespace LMSWCFData.LDMSData
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TransStatus
         {
@@ -842,7 +842,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnTransStatusChanging(value);
                 ReportPropertyChanging("TransStatus");
-                _TransStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TransStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TransStatus");
                 OnTransStatusChanged();
             }

@@ -7,8 +7,8 @@ namespace LMSWCFData.LDMSData
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="Item")]
-    public class Item : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="Item")]
+    public class Item : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -30,7 +30,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ItemId
         {
             get
@@ -42,7 +42,7 @@ namespace LMSWCFData.LDMSData
                 if (_ItemId != value)
                 {
                     this.ReportPropertyChanging("ItemId");
-                    this._ItemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ItemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ItemId");
                 }
             }
@@ -53,7 +53,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ItemCode
         {
             get
@@ -63,7 +63,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("ItemCode");
-                this._ItemCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ItemCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ItemCode");
             }
         }
@@ -73,7 +73,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ItemName
         {
             get
@@ -83,7 +83,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("ItemName");
-                this._ItemName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ItemName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ItemName");
             }
         }
@@ -93,7 +93,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<long> ItCatId
         {
             get
@@ -103,7 +103,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("ItCatId");
-                this._ItCatId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ItCatId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ItCatId");
             }
         }
@@ -113,7 +113,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> AttSetId
         {
             get
@@ -123,7 +123,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("AttSetId");
-                this._AttSetId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._AttSetId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AttSetId");
             }
         }
@@ -133,7 +133,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> OpQty
         {
             get
@@ -143,7 +143,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("OpQty");
-                this._OpQty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OpQty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OpQty");
             }
         }
@@ -153,7 +153,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> OpDate
         {
             get
@@ -163,7 +163,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("OpDate");
-                this._OpDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OpDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OpDate");
             }
         }
@@ -173,7 +173,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> UnitId
         {
             get
@@ -183,7 +183,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("UnitId");
-                this._UnitId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitId");
             }
         }
@@ -193,7 +193,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> Price
         {
             get
@@ -203,7 +203,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("Price");
-                this._Price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Price");
             }
         }
@@ -213,7 +213,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> MRP
         {
             get
@@ -223,7 +223,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("MRP");
-                this._MRP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MRP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MRP");
             }
         }
@@ -233,7 +233,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Description
         {
             get
@@ -243,7 +243,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
@@ -253,7 +253,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<bool> IsActive
         {
             get
@@ -263,7 +263,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("IsActive");
-                this._IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsActive");
             }
         }
@@ -273,7 +273,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> BufferLevel
         {
             get
@@ -283,7 +283,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("BufferLevel");
-                this._BufferLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BufferLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BufferLevel");
             }
         }
@@ -293,7 +293,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string STax
         {
             get
@@ -303,7 +303,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("STax");
-                this._STax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._STax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("STax");
             }
         }
@@ -313,7 +313,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<bool> IsReformable
         {
             get
@@ -323,7 +323,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("IsReformable");
-                this._IsReformable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsReformable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsReformable");
             }
         }
@@ -333,7 +333,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<bool> IsMaintainedBySrNo
         {
             get
@@ -343,7 +343,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("IsMaintainedBySrNo");
-                this._IsMaintainedBySrNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsMaintainedBySrNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsMaintainedBySrNo");
             }
         }
@@ -353,7 +353,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> ItemTypeId
         {
             get
@@ -363,7 +363,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("ItemTypeId");
-                this._ItemTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ItemTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ItemTypeId");
             }
         }
@@ -373,7 +373,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> CreationDate
         {
             get
@@ -383,7 +383,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("CreationDate");
-                this._CreationDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreationDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreationDate");
             }
         }
@@ -393,7 +393,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string CreatedBy
         {
             get
@@ -403,7 +403,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("CreatedBy");
-                this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CreatedBy");
             }
         }
@@ -413,7 +413,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> Warranty
         {
             get
@@ -423,7 +423,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("Warranty");
-                this._Warranty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Warranty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Warranty");
             }
         }
@@ -433,7 +433,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> WeightByUnit
         {
             get
@@ -443,7 +443,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("WeightByUnit");
-                this._WeightByUnit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._WeightByUnit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("WeightByUnit");
             }
         }
@@ -453,7 +453,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> WeightUnitId
         {
             get
@@ -463,7 +463,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("WeightUnitId");
-                this._WeightUnitId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._WeightUnitId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("WeightUnitId");
             }
         }
@@ -473,7 +473,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Tags
         {
             get
@@ -483,7 +483,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("Tags");
-                this._Tags = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Tags = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Tags");
             }
         }
@@ -493,7 +493,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<bool> HandleWithCare
         {
             get
@@ -503,7 +503,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("HandleWithCare");
-                this._HandleWithCare = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._HandleWithCare = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HandleWithCare");
             }
         }
@@ -513,7 +513,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<bool> IsGrouped
         {
             get
@@ -523,7 +523,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("IsGrouped");
-                this._IsGrouped = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsGrouped = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsGrouped");
             }
         }
@@ -538,18 +538,18 @@ namespace LMSWCFData.LDMSData
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "fk_IssDt_ItemId", "IssueDetail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<IssueDetail> IssueDetails
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "fk_IssDt_ItemId", "IssueDetail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<IssueDetail> IssueDetails
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<IssueDetail>("LDMSDataModel.fk_IssDt_ItemId", "IssueDetail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<IssueDetail>("LDMSDataModel.fk_IssDt_ItemId", "IssueDetail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<IssueDetail>("LDMSDataModel.fk_IssDt_ItemId", "IssueDetail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<IssueDetail>("LDMSDataModel.fk_IssDt_ItemId", "IssueDetail", value);
                 }
             }
         }
@@ -564,8 +564,8 @@ namespace LMSWCFData.LDMSData
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="SearchActionLog")]
-    public class SearchActionLog : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="SearchActionLog")]
+    public class SearchActionLog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -587,7 +587,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int SrNo
         {
             get
@@ -599,7 +599,7 @@ namespace LMSWCFData.LDMSData
                 if (_SrNo != value)
                 {
                     this.ReportPropertyChanging("SrNo");
-                    this._SrNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._SrNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SrNo");
                 }
             }
@@ -610,7 +610,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> SearchId
         {
             get
@@ -620,7 +620,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("SearchId");
-                this._SearchId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SearchId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SearchId");
             }
         }
@@ -630,7 +630,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string KeyField
         {
             get
@@ -640,7 +640,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("KeyField");
-                this._KeyField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._KeyField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("KeyField");
             }
         }
@@ -650,7 +650,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string KeyValue
         {
             get
@@ -660,7 +660,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("KeyValue");
-                this._KeyValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._KeyValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("KeyValue");
             }
         }
@@ -670,7 +670,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ActionKey
         {
             get
@@ -680,7 +680,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("ActionKey");
-                this._ActionKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ActionKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ActionKey");
             }
         }
@@ -690,7 +690,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ActionValue
         {
             get
@@ -700,7 +700,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("ActionValue");
-                this._ActionValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ActionValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ActionValue");
             }
         }
@@ -710,7 +710,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string CreatedBy
         {
             get
@@ -720,7 +720,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("CreatedBy");
-                this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CreatedBy");
             }
         }
@@ -730,7 +730,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> CreatedDate
         {
             get
@@ -740,7 +740,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("CreatedDate");
-                this._CreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreatedDate");
             }
         }
@@ -750,7 +750,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string IP
         {
             get
@@ -760,7 +760,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("IP");
-                this._IP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._IP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("IP");
             }
         }
@@ -770,7 +770,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> LastUpdatedDate
         {
             get
@@ -780,7 +780,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("LastUpdatedDate");
-                this._LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastUpdatedDate");
             }
         }
@@ -790,7 +790,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string MobileNo
         {
             get
@@ -800,7 +800,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("MobileNo");
-                this._MobileNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MobileNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MobileNo");
             }
         }
@@ -810,7 +810,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Email
         {
             get
@@ -820,7 +820,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("Email");
-                this._Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
@@ -836,8 +836,8 @@ namespace LMSWCFData.LDMSData
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="ServicesMethodInfo")]
-    public class ServicesMethodInfo : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="ServicesMethodInfo")]
+    public class ServicesMethodInfo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -859,7 +859,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Id
         {
             get
@@ -871,7 +871,7 @@ namespace LMSWCFData.LDMSData
                 if (_Id != value)
                 {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
@@ -882,7 +882,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string MethodName
         {
             get
@@ -892,7 +892,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("MethodName");
-                this._MethodName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MethodName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MethodName");
             }
         }
@@ -902,7 +902,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ClientName
         {
             get
@@ -912,7 +912,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("ClientName");
-                this._ClientName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ClientName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ClientName");
             }
         }
@@ -922,7 +922,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<bool> IsAllow
         {
             get
@@ -932,7 +932,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("IsAllow");
-                this._IsAllow = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsAllow = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsAllow");
             }
         }
@@ -942,7 +942,7 @@ namespace LMSWCFData.LDMSData
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> SvcUserId
         {
             get
@@ -952,7 +952,7 @@ namespace LMSWCFData.LDMSData
             set
             {
                 this.ReportPropertyChanging("SvcUserId");
-                this._SvcUserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SvcUserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SvcUserId");
             }
         }
@@ -967,16 +967,16 @@ namespace LMSWCFData.LDMSData
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_ServicesMethodInfo_ServiceUsers", "ServiceUser")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_ServicesMethodInfo_ServiceUsers", "ServiceUser")]
         public LMSWCFData.LDMSData.ServiceUser ServiceUser
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServicesMethodInfo_ServiceUsers", "ServiceUser").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServicesMethodInfo_ServiceUsers", "ServiceUser").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServicesMethodInfo_ServiceUsers", "ServiceUser").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServicesMethodInfo_ServiceUsers", "ServiceUser").Value = value;
             }
         }
         /// <summary>
@@ -984,17 +984,17 @@ namespace LMSWCFData.LDMSData
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<LMSWCFData.LDMSData.ServiceUser> ServiceUserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LMSWCFData.LDMSData.ServiceUser> ServiceUserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServicesMethodInfo_ServiceUsers", "ServiceUser");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServicesMethodInfo_ServiceUsers", "ServiceUser");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServicesMethodInfo_ServiceUsers", "ServiceUser", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServicesMethodInfo_ServiceUsers", "ServiceUser", value);
                 }
             }
         }

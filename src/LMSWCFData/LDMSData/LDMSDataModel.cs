@@ -5,10 +5,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetAdmitCardForStage1_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetAdmitCardForStage1_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetAdmitCardForStage1_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetAdmitCardForStage1_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -37,7 +37,7 @@ namespace LMSWCFData.LDMSData
         /// DataMember with no Name uses the property name on the wire, so renaming the property
         /// breaks existing remote callers.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -57,7 +57,7 @@ namespace LMSWCFData.LDMSData
                 // entity's tracking. Renaming the property without this literal leaves listeners
                 // watching a name that no longer exists.
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -81,7 +81,7 @@ namespace LMSWCFData.LDMSData
         /// remote caller that sends GuardianName as null therefore makes deserialization fail with
         /// the ConstraintException, not just leave the field empty.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GuardianName
         {
@@ -98,7 +98,7 @@ namespace LMSWCFData.LDMSData
                 // run. The field keeps its old value, but a changing notification has gone out
                 // with no matching changed notification. An empty string is not null and is
                 // accepted.
-                _GuardianName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GuardianName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GuardianName");
                 OnGuardianNameChanged();
             }
@@ -107,7 +107,7 @@ namespace LMSWCFData.LDMSData
         partial void OnGuardianNameChanging(global::System.String value);
         partial void OnGuardianNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RollNo
         {
@@ -119,7 +119,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnRollNoChanging(value);
                 ReportPropertyChanging("RollNo");
-                _RollNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RollNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("RollNo");
                 OnRollNoChanged();
             }
@@ -128,7 +128,7 @@ namespace LMSWCFData.LDMSData
         partial void OnRollNoChanging(global::System.String value);
         partial void OnRollNoChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CenterName
         {
@@ -140,7 +140,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCenterNameChanging(value);
                 ReportPropertyChanging("CenterName");
-                _CenterName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CenterName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CenterName");
                 OnCenterNameChanged();
             }
@@ -154,7 +154,7 @@ namespace LMSWCFData.LDMSData
         /// string in the Anthe YTSE details. Values cannot be copied between these types without
         /// conversion, and a null here has no counterpart in the Anthe YTSE type.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Stream
         {
@@ -166,7 +166,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnStreamChanging(value);
                 ReportPropertyChanging("Stream");
-                _Stream = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Stream = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Stream");
                 OnStreamChanged();
             }
@@ -175,7 +175,7 @@ namespace LMSWCFData.LDMSData
         partial void OnStreamChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnStreamChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CenterId
         {
@@ -187,7 +187,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCenterIdChanging(value);
                 ReportPropertyChanging("CenterId");
-                _CenterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CenterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CenterId");
                 OnCenterIdChanged();
             }
@@ -196,7 +196,7 @@ namespace LMSWCFData.LDMSData
         partial void OnCenterIdChanging(global::System.String value);
         partial void OnCenterIdChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImgFilePath
         {
@@ -208,7 +208,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnImgFilePathChanging(value);
                 ReportPropertyChanging("ImgFilePath");
-                _ImgFilePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImgFilePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImgFilePath");
                 OnImgFilePathChanged();
             }
@@ -217,7 +217,7 @@ namespace LMSWCFData.LDMSData
         partial void OnImgFilePathChanging(global::System.String value);
         partial void OnImgFilePathChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ParentFolder
         {
@@ -229,7 +229,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnParentFolderChanging(value);
                 ReportPropertyChanging("ParentFolder");
-                _ParentFolder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ParentFolder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ParentFolder");
                 OnParentFolderChanged();
             }
@@ -249,10 +249,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetAdmitCardForYTSE_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetAdmitCardForYTSE_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetAdmitCardForYTSE_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetAdmitCardForYTSE_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -274,7 +274,7 @@ namespace LMSWCFData.LDMSData
         #endregion
         #region Simple Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -286,7 +286,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -295,7 +295,7 @@ namespace LMSWCFData.LDMSData
         partial void OnNameChanging(global::System.String value);
         partial void OnNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GuardianName
         {
@@ -307,7 +307,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnGuardianNameChanging(value);
                 ReportPropertyChanging("GuardianName");
-                _GuardianName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GuardianName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GuardianName");
                 OnGuardianNameChanged();
             }
@@ -316,7 +316,7 @@ namespace LMSWCFData.LDMSData
         partial void OnGuardianNameChanging(global::System.String value);
         partial void OnGuardianNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RollNo
         {
@@ -328,7 +328,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnRollNoChanging(value);
                 ReportPropertyChanging("RollNo");
-                _RollNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RollNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("RollNo");
                 OnRollNoChanged();
             }
@@ -337,7 +337,7 @@ namespace LMSWCFData.LDMSData
         partial void OnRollNoChanging(global::System.String value);
         partial void OnRollNoChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CenterName
         {
@@ -349,7 +349,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCenterNameChanging(value);
                 ReportPropertyChanging("CenterName");
-                _CenterName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CenterName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CenterName");
                 OnCenterNameChanged();
             }
@@ -362,7 +362,7 @@ namespace LMSWCFData.LDMSData
         /// Here Stream is a nullable string, unlike the nullable Int32 of the Stage 1 admit card.
         /// Code that handles both admit cards cannot share one Stream type.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stream
         {
@@ -374,7 +374,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnStreamChanging(value);
                 ReportPropertyChanging("Stream");
-                _Stream = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Stream = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Stream");
                 OnStreamChanged();
             }
@@ -383,7 +383,7 @@ namespace LMSWCFData.LDMSData
         partial void OnStreamChanging(global::System.String value);
         partial void OnStreamChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CenterId
         {
@@ -395,7 +395,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCenterIdChanging(value);
                 ReportPropertyChanging("CenterId");
-                _CenterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CenterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CenterId");
                 OnCenterIdChanged();
             }
@@ -404,7 +404,7 @@ namespace LMSWCFData.LDMSData
         partial void OnCenterIdChanging(global::System.String value);
         partial void OnCenterIdChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImgFilePath
         {
@@ -416,7 +416,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnImgFilePathChanging(value);
                 ReportPropertyChanging("ImgFilePath");
-                _ImgFilePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImgFilePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImgFilePath");
                 OnImgFilePathChanged();
             }
@@ -436,10 +436,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetAntheYTSEStudentDetails_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetAntheYTSEStudentDetails_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetAntheYTSEStudentDetails_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetAntheYTSEStudentDetails_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -462,7 +462,7 @@ namespace LMSWCFData.LDMSData
         #endregion
         #region Simple Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StudentName
         {
@@ -474,7 +474,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnStudentNameChanging(value);
                 ReportPropertyChanging("StudentName");
-                _StudentName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _StudentName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("StudentName");
                 OnStudentNameChanged();
             }
@@ -483,7 +483,7 @@ namespace LMSWCFData.LDMSData
         partial void OnStudentNameChanging(global::System.String value);
         partial void OnStudentNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FatherName
         {
@@ -495,7 +495,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnFatherNameChanging(value);
                 ReportPropertyChanging("FatherName");
-                _FatherName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FatherName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FatherName");
                 OnFatherNameChanged();
             }
@@ -504,7 +504,7 @@ namespace LMSWCFData.LDMSData
         partial void OnFatherNameChanging(global::System.String value);
         partial void OnFatherNameChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RollNo
         {
@@ -516,7 +516,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnRollNoChanging(value);
                 ReportPropertyChanging("RollNo");
-                _RollNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RollNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("RollNo");
                 OnRollNoChanged();
             }
@@ -525,7 +525,7 @@ namespace LMSWCFData.LDMSData
         partial void OnRollNoChanging(global::System.String value);
         partial void OnRollNoChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CenterTest
         {
@@ -537,7 +537,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCenterTestChanging(value);
                 ReportPropertyChanging("CenterTest");
-                _CenterTest = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CenterTest = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CenterTest");
                 OnCenterTestChanged();
             }
@@ -546,7 +546,7 @@ namespace LMSWCFData.LDMSData
         partial void OnCenterTestChanging(global::System.String value);
         partial void OnCenterTestChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stream
         {
@@ -560,7 +560,7 @@ namespace LMSWCFData.LDMSData
                 // admit card types allow a missing Stream.
                 OnStreamChanging(value);
                 ReportPropertyChanging("Stream");
-                _Stream = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Stream = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Stream");
                 OnStreamChanged();
             }
@@ -569,7 +569,7 @@ namespace LMSWCFData.LDMSData
         partial void OnStreamChanging(global::System.String value);
         partial void OnStreamChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CenterId
         {
@@ -581,7 +581,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCenterIdChanging(value);
                 ReportPropertyChanging("CenterId");
-                _CenterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CenterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CenterId");
                 OnCenterIdChanged();
             }
@@ -590,7 +590,7 @@ namespace LMSWCFData.LDMSData
         partial void OnCenterIdChanging(global::System.String value);
         partial void OnCenterIdChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ParentFolder
         {
@@ -602,7 +602,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnParentFolderChanging(value);
                 ReportPropertyChanging("ParentFolder");
-                _ParentFolder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ParentFolder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ParentFolder");
                 OnParentFolderChanged();
             }
@@ -611,7 +611,7 @@ namespace LMSWCFData.LDMSData
         partial void OnParentFolderChanging(global::System.String value);
         partial void OnParentFolderChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ExamLocation
         {
@@ -623,7 +623,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnExamLocationChanging(value);
                 ReportPropertyChanging("ExamLocation");
-                _ExamLocation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ExamLocation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ExamLocation");
                 OnExamLocationChanged();
             }
@@ -637,7 +637,7 @@ namespace LMSWCFData.LDMSData
         /// DataMember uses the property name, remote callers see two different member names for
         /// these values.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImgfilePath
         {
@@ -649,7 +649,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnImgfilePathChanging(value);
                 ReportPropertyChanging("ImgfilePath");
-                _ImgfilePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImgfilePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImgfilePath");
                 OnImgfilePathChanged();
             }
@@ -658,7 +658,7 @@ namespace LMSWCFData.LDMSData
         partial void OnImgfilePathChanging(global::System.String value);
         partial void OnImgfilePathChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClassStudying
         {
@@ -670,7 +670,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnClassStudyingChanging(value);
                 ReportPropertyChanging("ClassStudying");
-                _ClassStudying = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ClassStudying = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ClassStudying");
                 OnClassStudyingChanged();
             }
@@ -690,10 +690,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetFeeIncomeByRollNo_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetFeeIncomeByRollNo_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetFeeIncomeByRollNo_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetFeeIncomeByRollNo_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -720,7 +720,7 @@ namespace LMSWCFData.LDMSData
         /// Regno here and RegNo in the ledger type differ in casing, so they are different members
         /// on the wire. Regno is also nullable here but required in the ledger.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Regno
         {
@@ -732,7 +732,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnRegnoChanging(value);
                 ReportPropertyChanging("Regno");
-                _Regno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Regno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Regno");
                 OnRegnoChanged();
             }
@@ -741,7 +741,7 @@ namespace LMSWCFData.LDMSData
         partial void OnRegnoChanging(global::System.String value);
         partial void OnRegnoChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Instdt
         {
@@ -753,7 +753,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnInstdtChanging(value);
                 ReportPropertyChanging("Instdt");
-                _Instdt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Instdt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Instdt");
                 OnInstdtChanged();
             }
@@ -762,7 +762,7 @@ namespace LMSWCFData.LDMSData
         partial void OnInstdtChanging(global::System.Nullable<global::System.DateTime> value);
         partial void OnInstdtChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> RecptDate
         {
@@ -774,7 +774,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnRecptDateChanging(value);
                 ReportPropertyChanging("RecptDate");
-                _RecptDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecptDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RecptDate");
                 OnRecptDateChanged();
             }
@@ -783,7 +783,7 @@ namespace LMSWCFData.LDMSData
         partial void OnRecptDateChanging(global::System.Nullable<global::System.DateTime> value);
         partial void OnRecptDateChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LRTStatus
         {
@@ -795,7 +795,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnLRTStatusChanging(value);
                 ReportPropertyChanging("LRTStatus");
-                _LRTStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LRTStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LRTStatus");
                 OnLRTStatusChanged();
             }
@@ -804,7 +804,7 @@ namespace LMSWCFData.LDMSData
         partial void OnLRTStatusChanging(global::System.String value);
         partial void OnLRTStatusChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String InstType
         {
@@ -816,7 +816,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnInstTypeChanging(value);
                 ReportPropertyChanging("InstType");
-                _InstType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _InstType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("InstType");
                 OnInstTypeChanged();
             }
@@ -829,7 +829,7 @@ namespace LMSWCFData.LDMSData
         /// Instno here is a nullable Int32, while InstNo in the ledger type is a required Byte.
         /// Copying from here to there needs a null check and a narrowing cast.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Instno
         {
@@ -841,7 +841,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnInstnoChanging(value);
                 ReportPropertyChanging("Instno");
-                _Instno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Instno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Instno");
                 OnInstnoChanged();
             }
@@ -855,7 +855,7 @@ namespace LMSWCFData.LDMSData
         /// is null. For example, 1000m + InstAmt gives null rather than 1000 when InstAmt is null.
         /// Sums need GetValueOrDefault or a null check.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> InstAmt
         {
@@ -867,7 +867,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnInstAmtChanging(value);
                 ReportPropertyChanging("InstAmt");
-                _InstAmt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InstAmt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InstAmt");
                 OnInstAmtChanged();
             }
@@ -876,7 +876,7 @@ namespace LMSWCFData.LDMSData
         partial void OnInstAmtChanging(global::System.Nullable<global::System.Decimal> value);
         partial void OnInstAmtChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> dvatamt
         {
@@ -892,7 +892,7 @@ namespace LMSWCFData.LDMSData
                 // not compile.
                 Ondvatamt2Changing(value);
                 ReportPropertyChanging("dvatamt");
-                _dvatamt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dvatamt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dvatamt");
                 Ondvatamt2Changed();
             }
@@ -901,7 +901,7 @@ namespace LMSWCFData.LDMSData
         partial void Ondvatamt2Changing(global::System.Nullable<global::System.Decimal> value);
         partial void Ondvatamt2Changed();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> TotalConcession
         {
@@ -913,7 +913,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnTotalConcessionChanging(value);
                 ReportPropertyChanging("TotalConcession");
-                _TotalConcession = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalConcession = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalConcession");
                 OnTotalConcessionChanged();
             }
@@ -922,7 +922,7 @@ namespace LMSWCFData.LDMSData
         partial void OnTotalConcessionChanging(global::System.Nullable<global::System.Decimal> value);
         partial void OnTotalConcessionChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> ToBeRcvd
         {
@@ -934,7 +934,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnToBeRcvdChanging(value);
                 ReportPropertyChanging("ToBeRcvd");
-                _ToBeRcvd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToBeRcvd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToBeRcvd");
                 OnToBeRcvdChanged();
             }
@@ -943,7 +943,7 @@ namespace LMSWCFData.LDMSData
         partial void OnToBeRcvdChanging(global::System.Nullable<global::System.Decimal> value);
         partial void OnToBeRcvdChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PaidBaseAmount
         {
@@ -958,7 +958,7 @@ namespace LMSWCFData.LDMSData
                 // SetValidValue returns a decimal unchanged and does no rounding, so a value such
                 // as 1250.755 is stored with all its digits. A new instance made without the
                 // factory holds 0m here.
-                _PaidBaseAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PaidBaseAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PaidBaseAmount");
                 OnPaidBaseAmountChanged();
             }
@@ -967,7 +967,7 @@ namespace LMSWCFData.LDMSData
         partial void OnPaidBaseAmountChanging(global::System.Decimal value);
         partial void OnPaidBaseAmountChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> diff
         {
@@ -979,7 +979,7 @@ namespace LMSWCFData.LDMSData
             {
                 OndiffChanging(value);
                 ReportPropertyChanging("diff");
-                _diff = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _diff = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("diff");
                 OndiffChanged();
             }
@@ -999,10 +999,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetLedgerDetailsByRegNo_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetLedgerDetailsByRegNo_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetLedgerDetailsByRegNo_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetLedgerDetailsByRegNo_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -1046,7 +1046,7 @@ namespace LMSWCFData.LDMSData
         /// StdLedgerID is an Int64. Values above 2147483647 fit here, but overflow if narrowed to
         /// int.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 StdLedgerID
         {
@@ -1058,7 +1058,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnStdLedgerIDChanging(value);
                 ReportPropertyChanging("StdLedgerID");
-                _StdLedgerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StdLedgerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StdLedgerID");
                 OnStdLedgerIDChanged();
             }
@@ -1067,7 +1067,7 @@ namespace LMSWCFData.LDMSData
         partial void OnStdLedgerIDChanging(global::System.Int64 value);
         partial void OnStdLedgerIDChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RegNo
         {
@@ -1079,7 +1079,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnRegNoChanging(value);
                 ReportPropertyChanging("RegNo");
-                _RegNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _RegNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("RegNo");
                 OnRegNoChanged();
             }
@@ -1088,7 +1088,7 @@ namespace LMSWCFData.LDMSData
         partial void OnRegNoChanging(global::System.String value);
         partial void OnRegNoChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RecptKey
         {
@@ -1102,7 +1102,7 @@ namespace LMSWCFData.LDMSData
                 ReportPropertyChanging("RecptKey");
                 // RecptKey rejects null but accepts an empty string, so a blank receipt key passes
                 // this setter.
-                _RecptKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _RecptKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("RecptKey");
                 OnRecptKeyChanged();
             }
@@ -1115,7 +1115,7 @@ namespace LMSWCFData.LDMSData
         /// RecptDate is required in this type but nullable in the fee income type. Copying from
         /// there with .Value throws InvalidOperationException when that date is null.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime RecptDate
         {
@@ -1127,7 +1127,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnRecptDateChanging(value);
                 ReportPropertyChanging("RecptDate");
-                _RecptDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecptDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RecptDate");
                 OnRecptDateChanged();
             }
@@ -1136,7 +1136,7 @@ namespace LMSWCFData.LDMSData
         partial void OnRecptDateChanging(global::System.DateTime value);
         partial void OnRecptDateChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal BaseAmount
         {
@@ -1148,7 +1148,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnBaseAmountChanging(value);
                 ReportPropertyChanging("BaseAmount");
-                _BaseAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BaseAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BaseAmount");
                 OnBaseAmountChanged();
             }
@@ -1157,7 +1157,7 @@ namespace LMSWCFData.LDMSData
         partial void OnBaseAmountChanging(global::System.Decimal value);
         partial void OnBaseAmountChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal ServiceTax
         {
@@ -1169,7 +1169,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnServiceTaxChanging(value);
                 ReportPropertyChanging("ServiceTax");
-                _ServiceTax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ServiceTax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ServiceTax");
                 OnServiceTaxChanged();
             }
@@ -1178,7 +1178,7 @@ namespace LMSWCFData.LDMSData
         partial void OnServiceTaxChanging(global::System.Decimal value);
         partial void OnServiceTaxChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal ConcessionAmount
         {
@@ -1190,7 +1190,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnConcessionAmountChanging(value);
                 ReportPropertyChanging("ConcessionAmount");
-                _ConcessionAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ConcessionAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ConcessionAmount");
                 OnConcessionAmountChanged();
             }
@@ -1199,7 +1199,7 @@ namespace LMSWCFData.LDMSData
         partial void OnConcessionAmountChanging(global::System.Decimal value);
         partial void OnConcessionAmountChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal LumpsumAmount
         {
@@ -1211,7 +1211,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnLumpsumAmountChanging(value);
                 ReportPropertyChanging("LumpsumAmount");
-                _LumpsumAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LumpsumAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LumpsumAmount");
                 OnLumpsumAmountChanged();
             }
@@ -1224,7 +1224,7 @@ namespace LMSWCFData.LDMSData
         /// InstNo is a Byte, so it holds only 0 to 255. Casting an int of 256 gives 0 in an
         /// unchecked context and throws OverflowException in a checked one.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte InstNo
         {
@@ -1236,7 +1236,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnInstNoChanging(value);
                 ReportPropertyChanging("InstNo");
-                _InstNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InstNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InstNo");
                 OnInstNoChanged();
             }
@@ -1245,7 +1245,7 @@ namespace LMSWCFData.LDMSData
         partial void OnInstNoChanging(global::System.Byte value);
         partial void OnInstNoChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String InstType
         {
@@ -1257,7 +1257,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnInstTypeChanging(value);
                 ReportPropertyChanging("InstType");
-                _InstType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _InstType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("InstType");
                 OnInstTypeChanged();
             }
@@ -1270,7 +1270,7 @@ namespace LMSWCFData.LDMSData
         /// Aflag is a nullable Byte, so null and 0 are different states and should not be merged
         /// when reading it.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> Aflag
         {
@@ -1282,7 +1282,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnAflagChanging(value);
                 ReportPropertyChanging("Aflag");
-                _Aflag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Aflag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Aflag");
                 OnAflagChanged();
             }
@@ -1291,7 +1291,7 @@ namespace LMSWCFData.LDMSData
         partial void OnAflagChanging(global::System.Nullable<global::System.Byte> value);
         partial void OnAflagChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreatedBy
         {
@@ -1305,7 +1305,7 @@ namespace LMSWCFData.LDMSData
                 ReportPropertyChanging("CreatedBy");
                 // CreatedBy is nullable, so rows without an author materialize with null here
                 // instead of failing.
-                _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CreatedBy");
                 OnCreatedByChanged();
             }
@@ -1314,7 +1314,7 @@ namespace LMSWCFData.LDMSData
         partial void OnCreatedByChanging(global::System.String value);
         partial void OnCreatedByChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CreatedDate
         {
@@ -1326,7 +1326,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnCreatedDateChanging(value);
                 ReportPropertyChanging("CreatedDate");
-                _CreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreatedDate");
                 OnCreatedDateChanged();
             }
@@ -1335,7 +1335,7 @@ namespace LMSWCFData.LDMSData
         partial void OnCreatedDateChanging(global::System.Nullable<global::System.DateTime> value);
         partial void OnCreatedDateChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String USID
         {
@@ -1347,7 +1347,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnUSIDChanging(value);
                 ReportPropertyChanging("USID");
-                _USID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _USID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("USID");
                 OnUSIDChanged();
             }
@@ -1360,7 +1360,7 @@ namespace LMSWCFData.LDMSData
         /// DVat here and dvatamt in the fee income type are separate member names on the wire, and
         /// code that matches members by name will not pair them.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> DVat
         {
@@ -1372,7 +1372,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnDVatChanging(value);
                 ReportPropertyChanging("DVat");
-                _DVat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DVat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DVat");
                 OnDVatChanged();
             }
@@ -1392,10 +1392,10 @@ namespace LMSWCFData.LDMSData
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetNewStudentKey_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="GetNewStudentKey_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GetNewStudentKey_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class GetNewStudentKey_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Simple Properties
         
@@ -1404,7 +1404,7 @@ namespace LMSWCFData.LDMSData
         /// StdKey may be null when the result carries no key, so callers must check it before using
         /// it as an identifier.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StdKey
         {
@@ -1416,7 +1416,7 @@ namespace LMSWCFData.LDMSData
             {
                 OnStdKeyChanging(value);
                 ReportPropertyChanging("StdKey");
-                _StdKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _StdKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("StdKey");
                 OnStdKeyChanged();
             }

@@ -7,8 +7,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_StreamCrsMaster")]
-	public class tbl_StreamCrsMaster : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_StreamCrsMaster")]
+	public class tbl_StreamCrsMaster : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -29,7 +29,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int32 ID
 		{
 			get
@@ -41,7 +41,7 @@ namespace LMSWCFData.LDMSData
 				if (_ID != value)
 				{
 					ReportPropertyChanging("ID");
-					_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("ID");
 				}
 			}
@@ -52,7 +52,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String CenterCode
 		{
 			get
@@ -62,7 +62,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("CenterCode");
-				_CenterCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CenterCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CenterCode");
 			}
 		}
@@ -72,7 +72,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int32> StreamID
 		{
 			get
@@ -82,7 +82,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("StreamID");
-				_StreamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_StreamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("StreamID");
 			}
 		}
@@ -92,7 +92,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Byte> CourseHeadTypeID
 		{
 			get
@@ -102,7 +102,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("CourseHeadTypeID");
-				_CourseHeadTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_CourseHeadTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("CourseHeadTypeID");
 			}
 		}
@@ -112,7 +112,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int32> CourseTypeID
 		{
 			get
@@ -122,7 +122,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("CourseTypeID");
-				_CourseTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_CourseTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("CourseTypeID");
 			}
 		}
@@ -132,7 +132,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Boolean> Active
 		{
 			get
@@ -142,7 +142,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("Active");
-				_Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Active");
 			}
 		}
@@ -152,7 +152,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String CreatedBy
 		{
 			get
@@ -162,7 +162,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("CreatedBy");
-				_CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CreatedBy");
 			}
 		}
@@ -172,7 +172,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> CreatedDate
 		{
 			get
@@ -182,7 +182,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("CreatedDate");
-				_CreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_CreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("CreatedDate");
 			}
 		}
@@ -192,7 +192,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String PsAcadmicProg
 		{
 			get
@@ -202,7 +202,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("PsAcadmicProg");
-				_PsAcadmicProg = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_PsAcadmicProg = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("PsAcadmicProg");
 			}
 		}
@@ -216,16 +216,16 @@ namespace LMSWCFData.LDMSData
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType")]
 		public global::LMSWCFData.LDMSData.tbl_CrsHeadType tbl_CrsHeadType
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType>("LDMSDataModel.FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType>("LDMSDataModel.FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType>("LDMSDataModel.FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType>("LDMSDataModel.FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType").Value = value;
 			}
 		}
 		/// <summary>
@@ -233,17 +233,17 @@ namespace LMSWCFData.LDMSData
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType> tbl_CrsHeadTypeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType> tbl_CrsHeadTypeReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType>("LDMSDataModel.FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType>("LDMSDataModel.FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType");
 			}
 			set
 			{
 				if (value != null)
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType>("LDMSDataModel.FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::LMSWCFData.LDMSData.tbl_CrsHeadType>("LDMSDataModel.FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_CrsHeadType", value);
 				}
 			}
 		}
@@ -254,18 +254,18 @@ namespace LMSWCFData.LDMSData
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_tbl_StdDetails_tbl_StreamCrsMaster1", "tbl_StdDetails1")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::LMSWCFData.LDMSData.tbl_StdDetails> tbl_StdDetails_1
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_tbl_StdDetails_tbl_StreamCrsMaster1", "tbl_StdDetails1")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LMSWCFData.LDMSData.tbl_StdDetails> tbl_StdDetails_1
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LMSWCFData.LDMSData.tbl_StdDetails>("LDMSDataModel.FK_tbl_StdDetails_tbl_StreamCrsMaster1", "tbl_StdDetails1");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LMSWCFData.LDMSData.tbl_StdDetails>("LDMSDataModel.FK_tbl_StdDetails_tbl_StreamCrsMaster1", "tbl_StdDetails1");
 			}
 			set
 			{
 				if (value != null)
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LMSWCFData.LDMSData.tbl_StdDetails>("LDMSDataModel.FK_tbl_StdDetails_tbl_StreamCrsMaster1", "tbl_StdDetails1", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LMSWCFData.LDMSData.tbl_StdDetails>("LDMSDataModel.FK_tbl_StdDetails_tbl_StreamCrsMaster1", "tbl_StdDetails1", value);
 				}
 			}
 		}
@@ -277,8 +277,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_VATCourseDetails")]
-	public class tbl_VATCourseDetails : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="tbl_VATCourseDetails")]
+	public class tbl_VATCourseDetails : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -299,7 +299,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int32 ID
 		{
 			get
@@ -311,7 +311,7 @@ namespace LMSWCFData.LDMSData
 				if (_ID != value)
 				{
 					ReportPropertyChanging("ID");
-					_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("ID");
 				}
 			}
@@ -322,7 +322,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String CrsCode
 		{
 			get
@@ -332,7 +332,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("CrsCode");
-				_CrsCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CrsCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CrsCode");
 			}
 		}
@@ -342,7 +342,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Byte> InstNo
 		{
 			get
@@ -352,7 +352,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("InstNo");
-				_InstNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_InstNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("InstNo");
 			}
 		}
@@ -362,7 +362,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String DVATID
 		{
 			get
@@ -372,7 +372,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("DVATID");
-				_DVATID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_DVATID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("DVATID");
 			}
 		}
@@ -382,7 +382,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String StaxID
 		{
 			get
@@ -392,7 +392,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("StaxID");
-				_StaxID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_StaxID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("StaxID");
 			}
 		}
@@ -405,8 +405,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="Tracker")]
-	public class Tracker : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="Tracker")]
+	public class Tracker : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -429,7 +429,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int32 TrkId
 		{
 			get
@@ -441,7 +441,7 @@ namespace LMSWCFData.LDMSData
 				if (_TrkId != value)
 				{
 					ReportPropertyChanging("TrkId");
-					_TrkId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_TrkId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("TrkId");
 				}
 			}
@@ -452,7 +452,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String TrackerName
 		{
 			get
@@ -462,7 +462,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("TrackerName");
-				_TrackerName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_TrackerName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("TrackerName");
 			}
 		}
@@ -472,7 +472,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String Address
 		{
 			get
@@ -482,7 +482,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("Address");
-				_Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Address");
 			}
 		}
@@ -492,7 +492,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String City
 		{
 			get
@@ -502,7 +502,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("City");
-				_City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("City");
 			}
 		}
@@ -512,7 +512,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String State
 		{
 			get
@@ -522,7 +522,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("State");
-				_State = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_State = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("State");
 			}
 		}
@@ -532,7 +532,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String ContactPerson
 		{
 			get
@@ -542,7 +542,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("ContactPerson");
-				_ContactPerson = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ContactPerson = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ContactPerson");
 			}
 		}
@@ -552,7 +552,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String Phone
 		{
 			get
@@ -562,7 +562,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("Phone");
-				_Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Phone");
 			}
 		}
@@ -572,7 +572,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String Email
 		{
 			get
@@ -582,7 +582,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("Email");
-				_Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Email");
 			}
 		}
@@ -592,7 +592,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int32> MaxDlDays
 		{
 			get
@@ -602,7 +602,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("MaxDlDays");
-				_MaxDlDays = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_MaxDlDays = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("MaxDlDays");
 			}
 		}
@@ -612,7 +612,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int32> IssueTypeId
 		{
 			get
@@ -622,7 +622,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("IssueTypeId");
-				_IssueTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_IssueTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("IssueTypeId");
 			}
 		}
@@ -636,18 +636,18 @@ namespace LMSWCFData.LDMSData
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "fk_Iss_TrkId", "IssueMaster")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::LMSWCFData.LDMSData.IssueMaster> IssueMasters
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "fk_Iss_TrkId", "IssueMaster")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LMSWCFData.LDMSData.IssueMaster> IssueMasters
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LMSWCFData.LDMSData.IssueMaster>("LDMSDataModel.fk_Iss_TrkId", "IssueMaster");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LMSWCFData.LDMSData.IssueMaster>("LDMSDataModel.fk_Iss_TrkId", "IssueMaster");
 			}
 			set
 			{
 				if (value != null)
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LMSWCFData.LDMSData.IssueMaster>("LDMSDataModel.fk_Iss_TrkId", "IssueMaster", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LMSWCFData.LDMSData.IssueMaster>("LDMSDataModel.fk_Iss_TrkId", "IssueMaster", value);
 				}
 			}
 		}
@@ -659,8 +659,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="WCFAccessType")]
-	public class WCFAccessType : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="WCFAccessType")]
+	public class WCFAccessType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -681,7 +681,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int32 AccessTypeId
 		{
 			get
@@ -693,7 +693,7 @@ namespace LMSWCFData.LDMSData
 				if (_AccessTypeId != value)
 				{
 					ReportPropertyChanging("AccessTypeId");
-					_AccessTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_AccessTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("AccessTypeId");
 				}
 			}
@@ -704,7 +704,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String AccessTitle
 		{
 			get
@@ -714,7 +714,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("AccessTitle");
-				_AccessTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_AccessTitle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("AccessTitle");
 			}
 		}
@@ -728,18 +728,18 @@ namespace LMSWCFData.LDMSData
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_ServiceUsers_WCFAccessTypes", "ServiceUser")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::LMSWCFData.LDMSData.ServiceUser> ServiceUsers
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_ServiceUsers_WCFAccessTypes", "ServiceUser")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LMSWCFData.LDMSData.ServiceUser> ServiceUsers
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServiceUsers_WCFAccessTypes", "ServiceUser");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServiceUsers_WCFAccessTypes", "ServiceUser");
 			}
 			set
 			{
 				if (value != null)
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServiceUsers_WCFAccessTypes", "ServiceUser", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServiceUsers_WCFAccessTypes", "ServiceUser", value);
 				}
 			}
 		}
@@ -751,8 +751,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="WCFService")]
-	public class WCFService : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LDMSDataModel", Name="WCFService")]
+	public class WCFService : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -773,7 +773,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int32 ServiceId
 		{
 			get
@@ -785,7 +785,7 @@ namespace LMSWCFData.LDMSData
 				if (_ServiceId != value)
 				{
 					ReportPropertyChanging("ServiceId");
-					_ServiceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_ServiceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("ServiceId");
 				}
 			}
@@ -796,7 +796,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String ServiceName
 		{
 			get
@@ -806,7 +806,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("ServiceName");
-				_ServiceName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ServiceName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ServiceName");
 			}
 		}
@@ -820,18 +820,18 @@ namespace LMSWCFData.LDMSData
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_ServiceUsers_WCFServices", "ServiceUser")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::LMSWCFData.LDMSData.ServiceUser> ServiceUsers
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LDMSDataModel", "FK_ServiceUsers_WCFServices", "ServiceUser")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LMSWCFData.LDMSData.ServiceUser> ServiceUsers
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServiceUsers_WCFServices", "ServiceUser");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServiceUsers_WCFServices", "ServiceUser");
 			}
 			set
 			{
 				if (value != null)
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServiceUsers_WCFServices", "ServiceUser", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::LMSWCFData.LDMSData.ServiceUser>("LDMSDataModel.FK_ServiceUsers_WCFServices", "ServiceUser", value);
 				}
 			}
 		}
@@ -845,8 +845,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="AcknowledgeReceipt_Result")]
-	public class AcknowledgeReceipt_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="AcknowledgeReceipt_Result")]
+	public class AcknowledgeReceipt_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Factory Method
 		
@@ -867,7 +867,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String UpdateStatus
 		{
 			get
@@ -877,7 +877,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("UpdateStatus");
-				_UpdateStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_UpdateStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("UpdateStatus");
 			}
 		}
@@ -890,8 +890,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="CheckLMSStudentExist_Result")]
-	public class CheckLMSStudentExist_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="CheckLMSStudentExist_Result")]
+	public class CheckLMSStudentExist_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Factory Method
 		
@@ -914,7 +914,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String firstName
 		{
 			get
@@ -924,7 +924,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("firstName");
-				_firstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_firstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("firstName");
 			}
 		}
@@ -934,7 +934,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.DateTime dob
 		{
 			get
@@ -944,7 +944,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("dob");
-				_dob = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_dob = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("dob");
 			}
 		}
@@ -954,7 +954,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String mobile
 		{
 			get
@@ -964,7 +964,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("mobile");
-				_mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("mobile");
 			}
 		}
@@ -974,7 +974,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int32> Stream
 		{
 			get
@@ -984,7 +984,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("Stream");
-				_Stream = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Stream = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Stream");
 			}
 		}
@@ -994,7 +994,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int32> CourseHeadTypeID
 		{
 			get
@@ -1004,7 +1004,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("CourseHeadTypeID");
-				_CourseHeadTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_CourseHeadTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("CourseHeadTypeID");
 			}
 		}
@@ -1014,7 +1014,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int32> coursetypeid
 		{
 			get
@@ -1024,7 +1024,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("coursetypeid");
-				_coursetypeid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_coursetypeid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("coursetypeid");
 			}
 		}
@@ -1037,8 +1037,8 @@ namespace LMSWCFData.LDMSData
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	[global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="EncryptData_Result")]
-	public class EncryptData_Result : global::System.Data.Objects.DataClasses.ComplexObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="LDMSDataModel", Name="EncryptData_Result")]
+	public class EncryptData_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
 	{
 		#region Primitive Properties
 		
@@ -1046,7 +1046,7 @@ namespace LMSWCFData.LDMSData
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String Value
 		{
 			get
@@ -1056,7 +1056,7 @@ namespace LMSWCFData.LDMSData
 			set
 			{
 				ReportPropertyChanging("Value");
-				_Value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Value = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Value");
 			}
 		}

@@ -2,11 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using LMSWCFData.LDMSData;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 using LMSWCFData;
 using System.Data.SqlClient;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity;
 using System.Transactions;
 using Model = LMSWCFData.Model;
 
@@ -385,7 +386,7 @@ namespace LMSWcfServices.DataRespository
             _tbl_FollowUpDetail.USID = USID;
             _tbl_FollowUpDetail.FollowUpDate = FollowUpDate;
             _tbl_FollowUpDetail.CreatedBy = CreatedBy;
-            MasterEnitity("tbl_FollowUpDetail", _tbl_FollowUpDetail, System.Data.EntityState.Added);
+            MasterEnitity("tbl_FollowUpDetail", _tbl_FollowUpDetail, System.Data.Entity.EntityState.Added);
         }
 
         public string SaveStudentEnquiry(string firstName, string lastName, string address, string phone, string mobile, string parentsName,

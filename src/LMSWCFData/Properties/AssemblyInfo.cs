@@ -1,0 +1,19 @@
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+// Ties the CLR classes of this assembly to the conceptual models that the embedded
+// LDMSDataModel and GetResultModel metadata describe.
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "FK_ServiceUsers_WCFAccessTypes", "ServiceUser", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.ServiceUser), "WCFAccessType", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.WCFAccessType), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "FK_ServiceUsers_WCFServices", "ServiceUser", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.ServiceUser), "WCFService", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.WCFService), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "FK_ServicesMethodInfo_ServiceUsers", "ServiceUser", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.ServiceUser), "ServicesMethodInfo", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.ServicesMethodInfo), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "FK_tbl_CrsMaster_tbl_CrsHeadType", "tbl_CrsMaster", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.tbl_CrsMaster), "tbl_CrsHeadType", RelationshipMultiplicity.One, typeof(LMSWCFData.LDMSData.tbl_CrsHeadType), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "FK_tbl_RegMaster_tbl_StdMaster", "tbl_RegMaster", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.tbl_RegMaster), "tbl_StdMaster", RelationshipMultiplicity.One, typeof(LMSWCFData.LDMSData.tbl_StdMaster), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "FK_tbl_StdDetails_tbl_StreamCrsMaster1", "tbl_StdDetails1", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.tbl_StdDetails), "tbl_StreamCrsMaster", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.tbl_StreamCrsMaster), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "FK_tbl_StdLedger_tbl_RegMaster", "tbl_StdLedger", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.tbl_StdLedger), "tbl_RegMaster", RelationshipMultiplicity.One, typeof(LMSWCFData.LDMSData.tbl_RegMaster), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "FK_tbl_StreamCrsMaster_tbl_CrsHeadType_CrsHeadTypeID", "tbl_StreamCrsMaster", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.tbl_StreamCrsMaster), "tbl_CrsHeadType", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.tbl_CrsHeadType), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "fk_IssDt_IssId", "IssueMaster", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.IssueMaster), "IssueDetail", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.IssueDetail), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "fk_IssDt_ItemId", "Item", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.Item), "IssueDetail", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.IssueDetail), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "fk_Iss_FromCenterId", "tbl_CenterDetails", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.tbl_CenterDetails), "IssueMaster", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.IssueMaster), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "fk_Iss_ToCenterId", "tbl_CenterDetails", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.tbl_CenterDetails), "IssueMaster", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.IssueMaster), true)]
+[assembly: EdmRelationshipAttribute("LDMSDataModel", "fk_Iss_TrkId", "Tracker", RelationshipMultiplicity.ZeroOrOne, typeof(LMSWCFData.LDMSData.Tracker), "IssueMaster", RelationshipMultiplicity.Many, typeof(LMSWCFData.LDMSData.IssueMaster), true)]
