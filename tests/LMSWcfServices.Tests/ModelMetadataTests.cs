@@ -5,7 +5,7 @@ using System.Linq;
 using LMSWCFData.LDMSData;
 using Xunit;
 
-namespace LMSWcfServices.Tests
+namespace BackEnd.Tests
 {
     public class ModelMetadataTests
     {
