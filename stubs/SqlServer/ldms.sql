@@ -526,3 +526,260 @@ CREATE TABLE `Tbl_AntheTestRecordDetails` (
   `SetName` VARCHAR(255),
   PRIMARY KEY (`SNo`, `TestRecID`, `SubjectID`)
 );
+-- Receipt counters that UpdateLRecpt moves, and the receipts acknowledged by AcknowledgeReceipt.
+CREATE TABLE `tbl_LRecpt` (
+  `LRecptID` VARCHAR(255) NOT NULL,
+  `RegId` INT NOT NULL DEFAULT 0,
+  `StdId` INT NOT NULL DEFAULT 0,
+  `RecptKey` INT NOT NULL DEFAULT 0,
+  PRIMARY KEY (`LRecptID`)
+);
+
+CREATE TABLE `tbl_ReceiptAcknowledgement` (
+  `RegNo` VARCHAR(255) NOT NULL,
+  `AcknowledgedDate` DATETIME(3) NOT NULL,
+  PRIMARY KEY (`RegNo`)
+);
+
+DELIMITER //
+
+-- The next running number of a centre: the centre id followed by six digits.
+CREATE FUNCTION `NextNumber`(CenterId VARCHAR(255), Latest VARCHAR(255)) RETURNS VARCHAR(255)
+  RETURN CONCAT(CenterId, LPAD(COALESCE(CAST(SUBSTRING(Latest, CHAR_LENGTH(CenterId) + 1) AS UNSIGNED), 0) + 1, 6, '0'))//
+
+CREATE FUNCTION `NextStdKey`(CenterId VARCHAR(255)) RETURNS VARCHAR(255)
+  RETURN NextNumber(CenterId, (SELECT MAX(s.StdKey) FROM tbl_StdMaster s
+    WHERE s.StdKey LIKE CONCAT(CenterId, '%') AND SUBSTRING(s.StdKey, CHAR_LENGTH(CenterId) + 1) REGEXP '^[0-9]{6}$'))//
+
+CREATE FUNCTION `NextUSID`(CenterId VARCHAR(255)) RETURNS VARCHAR(255)
+  RETURN NextNumber(CenterId, (SELECT MAX(s.USID) FROM tbl_StdMaster s
+    WHERE s.USID LIKE CONCAT(CenterId, '%') AND SUBSTRING(s.USID, CHAR_LENGTH(CenterId) + 1) REGEXP '^[0-9]{6}$'))//
+
+CREATE PROCEDURE `GetNewStudentKey`(StudentName VARCHAR(1000), CenterId VARCHAR(1000))
+  SELECT NextStdKey(CenterId) AS StdKey//
+
+CREATE PROCEDURE `LMS_GetNewUSID`(CenterId VARCHAR(1000))
+  SELECT NextUSID(CenterId) AS USID//
+
+-- The USID is the next one of the centre that the key starts with.
+CREATE PROCEDURE `InsertStdMaster`(
+  StdKey VARCHAR(1000), FirstName VARCHAR(1000), LastName VARCHAR(1000), DOB DATETIME(3), GFName VARCHAR(1000),
+  MotherName VARCHAR(1000), Address VARCHAR(1000), City VARCHAR(1000), StateCode TINYINT UNSIGNED,
+  State VARCHAR(1000), Pin VARCHAR(1000), Phone VARCHAR(1000), Email VARCHAR(1000), Mobile VARCHAR(1000),
+  CrsCode VARCHAR(1000), Category VARCHAR(1000), BloodGroup VARCHAR(1000), PhoneOther VARCHAR(1000),
+  ImageFilePath VARCHAR(1000), EduSession VARCHAR(1000), AakashianDtls VARCHAR(1000), IPAddress VARCHAR(1000),
+  CreatedBy VARCHAR(1000), Gender VARCHAR(1000), GOccupation VARCHAR(1000), FormEntryStdKey VARCHAR(1000),
+  Aflag TINYINT UNSIGNED, SchoolName VARCHAR(1000), LastPercentage VARCHAR(1000), LastGrade VARCHAR(1000),
+  ClassStudying VARCHAR(1000), ALMSCreatedBy VARCHAR(1000), ASMSCreatedBy VARCHAR(1000),
+  ASMSCreatedDate DATETIME(3), ALMSCreatedDate DATETIME(3), ParentSalutation VARCHAR(1000))
+  INSERT INTO tbl_StdMaster (StdKey, USID, FirstName, LastName, DOB, GFName, MotherName, Address, City, StateCode, State,
+    Pin, Phone, Email, Mobile, CrsCode, Category, BloodGroup, PhoneOther, ImageFilePath, EduSession, AakashianDtls,
+    IPAddress, CreatedBy, CreatedDate, Gender, GOccupation, FormEntryStdKey, Aflag, SchoolName, LastPercentage, LastGrade,
+    ClassStudying, ALMSCreatedBy, ASMSCreatedBy, ASMSCreatedDate, ALMSCreatedDate, ParentSalutation)
+  VALUES (StdKey, NextUSID(LEFT(StdKey, 3)), FirstName, LastName, DOB, COALESCE(GFName, ''), MotherName, Address, City,
+    StateCode, State, Pin, Phone, Email, Mobile, CrsCode, Category, BloodGroup, PhoneOther, ImageFilePath, EduSession,
+    AakashianDtls, IPAddress, CreatedBy, NOW(3), Gender, GOccupation, FormEntryStdKey, Aflag, SchoolName, LastPercentage,
+    LastGrade, ClassStudying, ALMSCreatedBy, ASMSCreatedBy, ASMSCreatedDate, ALMSCreatedDate, ParentSalutation)//
+
+CREATE PROCEDURE `UpdateLRecpt`(
+  LRecptID VARCHAR(1000), IncRegId TINYINT UNSIGNED, IncStdId TINYINT UNSIGNED, IncRecptKey TINYINT UNSIGNED)
+BEGIN
+  INSERT IGNORE INTO tbl_LRecpt (LRecptID) VALUES (LRecptID);
+  UPDATE tbl_LRecpt r SET r.RegId = r.RegId + COALESCE(IncRegId, 0), r.StdId = r.StdId + COALESCE(IncStdId, 0),
+    r.RecptKey = r.RecptKey + COALESCE(IncRecptKey, 0)
+  WHERE r.LRecptID = LRecptID;
+END//
+
+-- Saves an enquiry: a new student with a new USID of the centre, and its detail row.
+CREATE PROCEDURE `SaveEnquiry`(FirstName VARCHAR(1000), LastName VARCHAR(1000), DOB DATETIME(3), GFName VARCHAR(1000),
+  City VARCHAR(1000), State VARCHAR(1000), Phone VARCHAR(1000), Email VARCHAR(1000), Mobile VARCHAR(1000),
+  CreatedBy VARCHAR(1000), Center VARCHAR(1000), Stream VARCHAR(1000), CourseHeadTypeID VARCHAR(1000),
+  CourseTypeID VARCHAR(1000), InquiryType VARCHAR(1000), InquiryStatus VARCHAR(1000), Remarks VARCHAR(1000),
+  Source INT, InquiryTypeid INT, OUT NewUSID VARCHAR(1000), OUT NewSDID BIGINT)
+BEGIN
+  SET NewUSID = NextUSID(Center);
+  INSERT INTO tbl_StdMaster (StdKey, USID, FirstName, LastName, DOB, GFName, City, State, Phone, Email, Mobile, CreatedBy, CreatedDate)
+  VALUES (NextStdKey(Center), NewUSID, FirstName, LastName, COALESCE(DOB, '1900-01-01'), COALESCE(GFName, ''), City, State,
+    Phone, Email, Mobile, CreatedBy, NOW(3));
+  INSERT INTO tbl_StdDetails (USID, Stream, CourseHeadTypeID, CourseTypeID, Center, InquiryType, InquiryDate, InquiryStatus,
+    Remarks, CreatedBy, CreatedDate, SourceID, EnquiryTypeID)
+  VALUES (NewUSID, NULLIF(Stream, ''), NULLIF(CourseHeadTypeID, ''), NULLIF(CourseTypeID, ''), Center, InquiryType, NOW(3),
+    InquiryStatus, Remarks, CreatedBy, NOW(3), Source, InquiryTypeid);
+  SET NewSDID = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE `InsertWebsiteRecord`(
+  FirstName VARCHAR(1000), LastName VARCHAR(1000), DOB DATETIME(3), City VARCHAR(1000), State VARCHAR(1000),
+  Phone VARCHAR(1000), Email VARCHAR(1000), Mobile VARCHAR(1000), Aflag TINYINT UNSIGNED, CreatedBy VARCHAR(1000),
+  PhoneOther VARCHAR(1000), ClassStudying VARCHAR(1000), ParentSalutation VARCHAR(1000), IPAddress VARCHAR(1000),
+  Stream VARCHAR(1000), InquiryTypeid INT, Source INT, CourseHeadTypeID VARCHAR(1000), StreamCrsMastrId INT,
+  Center VARCHAR(1000), InquiryType VARCHAR(1000), InquiryStatus VARCHAR(1000), Remarks VARCHAR(1000),
+  OUT Return_Message VARCHAR(1000))
+BEGIN
+  DECLARE NewUSID VARCHAR(1000);
+  DECLARE NewSDID BIGINT;
+  CALL SaveEnquiry(FirstName, LastName, DOB, NULL, City, State, Phone, Email, Mobile, CreatedBy, Center, Stream,
+    CourseHeadTypeID, StreamCrsMastrId, InquiryType, InquiryStatus, Remarks, Source, InquiryTypeid, NewUSID, NewSDID);
+  SET Return_Message = CONCAT(NewUSID, '/Enquiry saved');
+END//
+
+CREATE PROCEDURE `InsertLMSRecord`(
+  InquiryTypeid INT, Source INT, FirstName VARCHAR(1000), LastName VARCHAR(1000), DOB DATETIME(3),
+  Gender VARCHAR(1000), GFName VARCHAR(1000), GOccupation VARCHAR(1000), MotherName VARCHAR(1000),
+  Address VARCHAR(1000), City VARCHAR(1000), State VARCHAR(1000), Phone VARCHAR(1000), Email VARCHAR(1000),
+  Mobile VARCHAR(1000), Aflag TINYINT UNSIGNED, CreatedBy VARCHAR(1000), Category VARCHAR(1000),
+  PhoneOther VARCHAR(1000), SchoolName VARCHAR(1000), LastPercentage VARCHAR(1000), LastGrade VARCHAR(1000),
+  ClassStudying VARCHAR(1000), ImageFilePath VARCHAR(1000), ParentSalutation VARCHAR(1000),
+  EduSession VARCHAR(1000), IPAddress VARCHAR(1000), ALMSCreatedBy VARCHAR(1000), Stream VARCHAR(1000),
+  CourseHeadTypeID VARCHAR(1000), CourseTypeID VARCHAR(1000), Center VARCHAR(1000), InquiryType VARCHAR(1000),
+  InquiryDate DATETIME(3), InquiryStatus VARCHAR(1000), ACSTScholarshipPercentage VARCHAR(1000),
+  ConcPercentageOffered VARCHAR(1000), MKTPerson VARCHAR(1000), RegDone VARCHAR(1000), Remarks VARCHAR(1000),
+  FollowUpDate DATETIME(3), INOUT USID VARCHAR(1000), OUT Return_Message VARCHAR(1000), INOUT SDID VARCHAR(1000),
+  INOUT CampusID VARCHAR(1000))
+BEGIN
+  DECLARE NewSDID BIGINT;
+  CALL SaveEnquiry(FirstName, LastName, DOB, GFName, City, State, Phone, Email, Mobile, CreatedBy, Center, Stream,
+    CourseHeadTypeID, CourseTypeID, InquiryType, InquiryStatus, Remarks, Source, InquiryTypeid, USID, NewSDID);
+  SET SDID = NewSDID;
+  SET CampusID = (SELECT m.CampusId FROM CenterMapping m WHERE m.CenterId = Center ORDER BY m.SrNo LIMIT 1);
+  SET Return_Message = CONCAT('Enquiry saved for ', USID);
+END//
+
+CREATE PROCEDURE `InsertLMSData1`(
+  InquiryTypeid INT, Source INT, FirstName VARCHAR(1000), LastName VARCHAR(1000), DOB DATETIME(3),
+  Gender VARCHAR(1000), GFName VARCHAR(1000), GOccupation VARCHAR(1000), MotherName VARCHAR(1000),
+  Address VARCHAR(1000), City VARCHAR(1000), State VARCHAR(1000), Pin VARCHAR(1000), Phone VARCHAR(1000),
+  Email VARCHAR(1000), Mobile VARCHAR(1000), Aflag TINYINT UNSIGNED, FormEntryStdKey VARCHAR(1000),
+  CrsCode VARCHAR(1000), CreatedBy VARCHAR(1000), INOUT USID VARCHAR(1000), StateCode TINYINT UNSIGNED,
+  Category VARCHAR(1000), BloodGroup VARCHAR(1000), PhoneOther VARCHAR(1000), SchoolName VARCHAR(1000),
+  LastPercentage VARCHAR(1000), LastGrade VARCHAR(1000), ClassStudying VARCHAR(1000),
+  ImageFilePath VARCHAR(1000), ParentSalutation VARCHAR(1000), EduSession VARCHAR(1000),
+  AakashianDtls VARCHAR(1000), IPAddress VARCHAR(1000), ALMSCreatedBy VARCHAR(1000),
+  ALMSCreatedDate DATETIME(3), ASMSCreatedBy VARCHAR(1000), ASMSCreatedDate DATETIME(3), Stream VARCHAR(1000),
+  CourseHeadTypeID VARCHAR(1000), CourseTypeID VARCHAR(1000), Center VARCHAR(1000), InquiryType VARCHAR(1000),
+  InquiryDate DATETIME(3), InquiryStatus VARCHAR(1000), ACSTScholarshipPercentage VARCHAR(1000),
+  ConcPercentageOffered VARCHAR(1000), MKTPerson VARCHAR(1000), RegDone VARCHAR(1000), RegDoneDate DATETIME(3),
+  Remarks VARCHAR(1000), FollowUpDate DATETIME(3), OUT Return_Message VARCHAR(1000), file_attachments VARCHAR(1000))
+BEGIN
+  DECLARE NewSDID BIGINT;
+  CALL SaveEnquiry(FirstName, LastName, DOB, GFName, City, State, Phone, Email, Mobile, CreatedBy, Center, Stream,
+    CourseHeadTypeID, CourseTypeID, InquiryType, InquiryStatus, Remarks, Source, InquiryTypeid, USID, NewSDID);
+  SET Return_Message = CONCAT('0@Enquiry ', NewSDID, ' saved for ', USID);
+END//
+
+CREATE PROCEDURE `SaveTbl_OnlineTransaction`(
+  UserID VARCHAR(1000), FirstName VARCHAR(1000), LastName VARCHAR(1000), Email VARCHAR(1000), VoucherID VARCHAR(1000),
+  TransactionAmount VARCHAR(1000), TransactionId VARCHAR(1000), TransactionDate DATETIME(3), CenterCode VARCHAR(1000),
+  CourseName VARCHAR(1000), Source VARCHAR(1000), USID VARCHAR(1000), SDID VARCHAR(1000), InquiryStatus VARCHAR(1000),
+  OUT Result VARCHAR(1000))
+BEGIN
+  INSERT INTO tbl_OnlineTransaction (UserID, FirstName, LastName, Email, VoucherID, TransactionAmount, TransactionId,
+    TransactionDate, CenterID, CourseName, Source, USID, SDID, TransStatus)
+  VALUES (UserID, FirstName, LastName, Email, VoucherID, TransactionAmount, TransactionId, TransactionDate, CenterCode,
+    CourseName, Source, USID, NULLIF(SDID, ''), InquiryStatus);
+  SET Result = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE `SaveTbl_OnlineTransactionWebsite`(
+  UserID VARCHAR(1000), FirstName VARCHAR(1000), LastName VARCHAR(1000), Email VARCHAR(1000), VoucherID VARCHAR(1000),
+  TransactionAmount VARCHAR(1000), TransactionId VARCHAR(1000), TransactionDate DATETIME(3), CenterName VARCHAR(1000),
+  CourseName VARCHAR(1000), Source VARCHAR(1000), USID VARCHAR(1000), InquiryStatus VARCHAR(1000), SDID VARCHAR(1000),
+  OUT Result VARCHAR(1000))
+BEGIN
+  INSERT INTO tbl_OnlineTransaction (UserID, FirstName, LastName, Email, VoucherID, TransactionAmount, TransactionId,
+    TransactionDate, CenterName, CourseName, Source, USID, SDID, TransStatus)
+  VALUES (UserID, FirstName, LastName, Email, VoucherID, TransactionAmount, TransactionId, TransactionDate, CenterName,
+    CourseName, Source, USID, NULLIF(SDID, ''), InquiryStatus);
+  SET Result = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE `CheckLMSStudentExist`(firstName VARCHAR(1000), dob DATETIME(3), mobile VARCHAR(1000), Stream INT, coursetypeid INT)
+  SELECT s.FirstName AS firstName, s.DOB AS dob, s.Mobile AS mobile, d.Stream, d.CourseHeadTypeID, d.CourseTypeID AS coursetypeid
+  FROM tbl_StdMaster s JOIN tbl_StdDetails d ON d.USID = s.USID
+  WHERE s.FirstName = firstName AND DATE(s.DOB) = DATE(dob) AND s.Mobile = mobile AND d.Stream = Stream
+    AND d.CourseTypeID = coursetypeid//
+
+CREATE PROCEDURE `LMS_USP_SearchStudentListByFrmToDate`(searchValue VARCHAR(1000), CenterCode VARCHAR(1000), FrmDate DATETIME(3), ToDate DATETIME(3))
+  SELECT s.StdKey, s.USID, s.FirstName, s.LastName, s.Mobile, s.Email
+  FROM tbl_StdMaster s
+  WHERE LEFT(s.USID, 3) = CenterCode AND s.CreatedDate BETWEEN FrmDate AND ToDate
+    AND (CONCAT_WS(' ', s.FirstName, s.LastName) LIKE CONCAT('%', searchValue, '%') OR s.Mobile LIKE CONCAT('%', searchValue, '%')
+      OR s.USID LIKE CONCAT('%', searchValue, '%'))
+  ORDER BY s.CreatedDate//
+
+CREATE PROCEDURE `GetLedgerDetailsByRegNo`(regno VARCHAR(1000))
+  SELECT l.StdLedgerID, l.RegNo, l.RecptKey, l.RecptDate, l.BaseAmount, l.ServiceTax, l.ConcessionAmount, l.LumpsumAmount,
+    l.InstNo, l.InstType, l.Aflag, l.CreatedBy, l.CreatedDate, l.USID, l.DVat
+  FROM tbl_StdLedger l WHERE l.RegNo = regno ORDER BY l.InstNo, l.StdLedgerID//
+
+-- A row per ledger entry, with the due date and amount of that instalment of the registration's course.
+CREATE PROCEDURE `GetFeeIncomeByRollNo`(ErpRollNo VARCHAR(1000))
+  SELECT f.Regno, f.Instdt, f.RecptDate, f.LRTStatus, f.InstType, f.Instno, f.InstAmt, f.dvatamt, f.TotalConcession,
+    f.InstAmt - f.TotalConcession AS ToBeRcvd, f.PaidBaseAmount, f.InstAmt - f.TotalConcession - f.PaidBaseAmount AS diff
+  FROM (SELECT l.RegNo AS Regno, l.RecptDate, CAST(r.LRTStatus AS CHAR) AS LRTStatus, l.InstType, CAST(l.InstNo AS INT) AS Instno,
+      l.DVat AS dvatamt, l.ConcessionAmount + l.LumpsumAmount AS TotalConcession, l.BaseAmount AS PaidBaseAmount, l.StdLedgerID,
+      CASE l.InstNo WHEN 1 THEN c.InstDt1 WHEN 2 THEN c.InstDt2 WHEN 3 THEN c.InstDt3 WHEN 4 THEN c.InstDt4 WHEN 5 THEN c.InstDt5
+        WHEN 6 THEN c.InstDt6 WHEN 7 THEN c.InstDt7 WHEN 8 THEN c.InstDt8 WHEN 9 THEN c.InstDt9 WHEN 10 THEN c.InstDt10
+        WHEN 11 THEN c.InstDt11 WHEN 12 THEN c.InstDt12 END AS Instdt,
+      CASE l.InstNo WHEN 1 THEN c.InstAmt1 WHEN 2 THEN c.InstAmt2 WHEN 3 THEN c.InstAmt3 WHEN 4 THEN c.InstAmt4 WHEN 5 THEN c.InstAmt5
+        WHEN 6 THEN c.InstAmt6 WHEN 7 THEN c.InstAmt7 WHEN 8 THEN c.InstAmt8 WHEN 9 THEN c.InstAmt9 WHEN 10 THEN c.InstAmt10
+        WHEN 11 THEN c.InstAmt11 WHEN 12 THEN c.InstAmt12 END AS InstAmt
+    FROM tbl_RegMaster r JOIN tbl_StdLedger l ON l.RegNo = r.RegNo
+      LEFT JOIN tbl_CrsMaster c ON c.CrsCode = (SELECT MIN(c2.CrsCode) FROM tbl_CrsMaster c2 WHERE c2.CourseName = r.CourseName)
+    WHERE r.ERPRollNo = ErpRollNo) f
+  ORDER BY f.Instno, f.StdLedgerID//
+
+CREATE PROCEDURE `GetAdmitCardForStage1`(ErpRollNO VARCHAR(1000), DOB DATETIME(3))
+  SELECT CONCAT_WS(' ', s.FirstName, s.LastName) AS Name, s.GFName AS GuardianName, r.ERPRollNo AS RollNo, c.CenterName,
+    (SELECT d.Stream FROM tbl_StdDetails d WHERE d.USID = r.USID ORDER BY d.SDID DESC LIMIT 1) AS Stream,
+    LEFT(r.USID, 3) AS CenterId, s.ImageFilePath AS ImgFilePath, 'stage1' AS ParentFolder
+  FROM tbl_RegMaster r JOIN tbl_StdMaster s ON s.StdKey = r.StdKey LEFT JOIN tbl_CenterDetails c ON c.CenterID = LEFT(r.USID, 3)
+  WHERE r.ERPRollNo = ErpRollNO AND DATE(s.DOB) = DATE(DOB)//
+
+CREATE PROCEDURE `GetAdmitCardForYTSE`(ErpRollNO VARCHAR(1000), DOB DATETIME(3))
+  SELECT CONCAT_WS(' ', s.FirstName, s.LastName) AS Name, s.GFName AS GuardianName, d.RollNo, c.CenterName, t.Stream,
+    d.Center AS CenterId, s.ImageFilePath AS ImgFilePath
+  FROM tbl_StdDetails d JOIN tbl_StdMaster s ON s.USID = d.USID LEFT JOIN tbl_CenterDetails c ON c.CenterID = d.Center
+    LEFT JOIN tbl_Stream t ON t.ID = d.Stream
+  WHERE d.RollNo = ErpRollNO AND DATE(s.DOB) = DATE(DOB)//
+
+CREATE PROCEDURE `GetAntheYTSEStudentDetails`(RollNo VARCHAR(1000), DOB DATETIME(3))
+  SELECT CONCAT_WS(' ', s.FirstName, s.LastName) AS StudentName, s.GFName AS FatherName, d.RollNo, c.CenterName AS CenterTest,
+    COALESCE(t.Stream, '') AS Stream, d.Center AS CenterId, 'anthe' AS ParentFolder, e.LocName AS ExamLocation,
+    s.ImageFilePath AS ImgfilePath, s.ClassStudying
+  FROM tbl_StdDetails d JOIN tbl_StdMaster s ON s.USID = d.USID LEFT JOIN tbl_CenterDetails c ON c.CenterID = d.Center
+    LEFT JOIN tbl_Stream t ON t.ID = d.Stream LEFT JOIN ExamLocations e ON e.Id = d.ExamLocationId
+  WHERE d.RollNo = RollNo AND DATE(s.DOB) = DATE(DOB)//
+
+CREATE PROCEDURE `Online_USP_AIATSAdmitCard`(UserId VARCHAR(1000), Password VARCHAR(1000))
+  SELECT a.USERID, a.RollNo, a.Password, a.Name, a.Class, a.PackageCode, a.Stream, a.UserType, a.Date_of_Birth, a.CentreName,
+    a.CentreCode, a.MOBILE, a.GuardianName, a.Gender, a.CreatedBy, a.CreatedDate, a.ImageFilePath, a.Timing,
+    (SELECT e.LocAddress FROM ExamLocations e WHERE e.ExamCenterCode = a.CentreCode ORDER BY e.SNo LIMIT 1) AS ExamCenterAddress
+  FROM AIATSData a WHERE a.USERID = UserId AND a.Password = Password//
+
+CREATE PROCEDURE `EncryptData`(RegNo VARCHAR(1000))
+  SELECT SHA2(RegNo, 256) AS Value//
+
+CREATE PROCEDURE `AcknowledgeReceipt`(HashKey VARCHAR(1000))
+BEGIN
+  DECLARE Found VARCHAR(255);
+  SET Found = (SELECT r.RegNo FROM tbl_RegMaster r WHERE SHA2(r.RegNo, 256) = HashKey LIMIT 1);
+  IF Found IS NULL THEN
+    SELECT 'Invalid receipt key' AS UpdateStatus;
+  ELSEIF EXISTS (SELECT 1 FROM tbl_ReceiptAcknowledgement a WHERE a.RegNo = Found) THEN
+    SELECT CONCAT('Receipt of ', Found, ' already acknowledged') AS UpdateStatus;
+  ELSE
+    INSERT INTO tbl_ReceiptAcknowledgement (RegNo, AcknowledgedDate) VALUES (Found, NOW(3));
+    SELECT CONCAT('Receipt of ', Found, ' acknowledged') AS UpdateStatus;
+  END IF;
+END//
+
+CREATE PROCEDURE Anthe.`USP_GetAntheAdmitCard`(RollNo VARCHAR(1000))
+  SELECT d.RollNo, CONCAT_WS(' ', s.FirstName, s.LastName) AS StudentName, s.GFName AS FatherName, s.DOB, c.CenterName,
+    t.Stream, e.LocName AS ExamLocation, e.LocAddress AS ExamAddress
+  FROM dbo.tbl_StdDetails d JOIN dbo.tbl_StdMaster s ON s.USID = d.USID LEFT JOIN dbo.tbl_CenterDetails c ON c.CenterID = d.Center
+    LEFT JOIN dbo.tbl_Stream t ON t.ID = d.Stream LEFT JOIN dbo.ExamLocations e ON e.Id = d.ExamLocationId
+  WHERE d.RollNo IS NOT NULL AND (RollNo = '0' OR d.RollNo = RollNo)
+  ORDER BY d.RollNo//
+
+DELIMITER ;

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Threading;
+using LMSWCFData.LDMSData;
 using LMSWcfServices.DataRespository;
 using Xunit;
 
@@ -26,6 +27,18 @@ namespace BackEnd.Tests
             int n = Id() % (36 * 36 * 36);
             return "" + digits[n / 1296] + digits[n / 36 % 36] + digits[n % 36];
         }
+
+        public static tbl_StdMaster Student(string mobile = null) => Add("tbl_StdMaster", new tbl_StdMaster
+        {
+            StdKey = Key(), USID = Centre() + Id(), FirstName = "Asha", LastName = "Rao", GFName = "Vijay Rao",
+            DOB = new DateTime(2008, 4, 5), Mobile = mobile ?? "9" + Id(), Category = "GEN"
+        });
+
+        public static tbl_RegMaster Registration(tbl_StdMaster student) => Add("tbl_RegMaster", new tbl_RegMaster
+        {
+            RegNo = Key(), StdKey = student.StdKey, USID = student.USID, CourseName = "Two Year Medical", ERPRollNo = "R" + Id(),
+            Sction = "B2", RegDate = new DateTime(2024, 4, 1)
+        });
 
         public static T Add<T>(string entitySet, T entity)
         {

@@ -11,18 +11,6 @@ namespace BackEnd.Tests
     /// <summary>The jobs of DataRespository that read and write tables through the object context.</summary>
     public class TableJobsTests
     {
-        static tbl_StdMaster Student(string mobile = null) => Rows.Add("tbl_StdMaster", new tbl_StdMaster
-        {
-            StdKey = Rows.Key(), USID = Rows.Centre() + Rows.Id(), FirstName = "Asha", LastName = "Rao", GFName = "Vijay Rao",
-            DOB = new DateTime(2008, 4, 5), Mobile = mobile ?? "9" + Rows.Id(), Category = "GEN"
-        });
-
-        static tbl_RegMaster Registration(tbl_StdMaster student) => Rows.Add("tbl_RegMaster", new tbl_RegMaster
-        {
-            RegNo = Rows.Key(), StdKey = student.StdKey, USID = student.USID, CourseName = "Two Year Medical", ERPRollNo = "R" + Rows.Id(),
-            Sction = "B2", RegDate = new DateTime(2024, 4, 1)
-        });
-
         [Fact]
         public void FollowUpIsRecordedWithItsOwnId()
         {
@@ -43,8 +31,8 @@ namespace BackEnd.Tests
         public void StudentsAreFoundAndOnlyByTheirMobile()
         {
             string mobile = "8" + Rows.Id();
-            var asha = Student(mobile);
-            Student();
+            var asha = Rows.Student(mobile);
+            Rows.Student();
             Rows.Add("tbl_StdDetails", new tbl_StdDetails { USID = asha.USID, Stream = 2, Center = "005" });
             var repository = new DataRespository();
 
@@ -103,7 +91,7 @@ namespace BackEnd.Tests
         [Fact]
         public void LedgerRowsBelongToTheRegistration()
         {
-            var registration = Registration(Student());
+            var registration = Rows.Registration(Rows.Student());
             foreach (byte inst in new byte[] { 1, 2 })
                 Rows.Add("tbl_StdLedger", new tbl_StdLedger
                 {
@@ -118,7 +106,7 @@ namespace BackEnd.Tests
         [Fact]
         public void StockIssueOfTheStudentsRegistrationAndItsLines()
         {
-            var registration = Registration(Student());
+            var registration = Rows.Registration(Rows.Student());
             var item = Rows.Add("Items", new Item { ItemId = Rows.Id(), ItemName = "Chemistry kit" });
             var tracker = Rows.Add("Trackers", new Tracker { TrkId = Rows.Id(), TrackerName = "Courier B" });
             var issue = Rows.Add("IssueMasters", new IssueMaster { RegNo = registration.RegNo, StdKey = registration.StdKey, TrkId = tracker.TrkId, IsStudent = true });
@@ -151,8 +139,8 @@ namespace BackEnd.Tests
         [Fact]
         public void StudentDetailsOfTheRegistrationByRollNo()
         {
-            var student = Student();
-            var registration = Registration(student);
+            var student = Rows.Student();
+            var registration = Rows.Registration(student);
 
             var found = new DataRespository().GetStudentDetailsByRollNo(registration.ERPRollNo);
             Assert.Equal(("Asha", new DateTime(2008, 4, 5), "Vijay Rao", "Two Year Medical", "B2", "GEN"),
@@ -205,7 +193,7 @@ namespace BackEnd.Tests
         [Fact]
         public void PeopleSoftEmployeeIdIsStored()
         {
-            var student = Student();
+            var student = Rows.Student();
             var repository = new DataRespository();
 
             Assert.Equal("PsEmpId  updated in tbl_StdMaster", repository.UpdateTbl_StdMaster(student.USID, "PS4711"));
