@@ -783,3 +783,171 @@ CREATE PROCEDURE Anthe.`USP_GetAntheAdmitCard`(RollNo VARCHAR(1000))
   ORDER BY d.RollNo//
 
 DELIMITER ;
+
+-- Results of the ANTHE and ANYTSE exams (ExamType), the result OTPs kept per roll no, and the error log.
+CREATE TABLE `tbl_AntheResult` (
+  `ResultID` INT NOT NULL AUTO_INCREMENT,
+  `ExamType` VARCHAR(20) NOT NULL,
+  `Srno` DOUBLE,
+  `CenterName` VARCHAR(255),
+  `Stream` VARCHAR(255),
+  `CenterCode` VARCHAR(255),
+  `RollNo` VARCHAR(255),
+  `Name` VARCHAR(255),
+  `FName` VARCHAR(255),
+  `DOB` DATETIME(3),
+  `Rank` DOUBLE,
+  `DisplayRemarks` VARCHAR(1000),
+  `RegFee` VARCHAR(255),
+  `AdmFee` VARCHAR(255),
+  `TuitionFee` VARCHAR(255),
+  `CashAward` VARCHAR(255),
+  `CrsCode` VARCHAR(255),
+  `StateRank` INT,
+  `PSID` VARCHAR(255),
+  `TemplateDataHtml` TEXT,
+  `PreparationLevelText` VARCHAR(1000),
+  PRIMARY KEY (`ResultID`)
+);
+
+CREATE TABLE `tbl_ResultOtp` (
+  `RollNo` VARCHAR(255) NOT NULL,
+  `OTP` VARCHAR(6) NOT NULL,
+  `CreatedDate` DATETIME(3) NOT NULL,
+  PRIMARY KEY (`RollNo`)
+);
+
+CREATE TABLE Anthe.`tbl_ExLog` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `ClassMethodName` VARCHAR(1000),
+  `Exeception` TEXT,
+  `Query` TEXT,
+  `CreatedDate` DATETIME(3) NOT NULL,
+  PRIMARY KEY (`ID`)
+);
+
+DELIMITER //
+
+CREATE PROCEDURE `Get_Result`(RollNo VARCHAR(1000), DOB DATETIME(3))
+  SELECT r.Srno, r.CenterName AS centername, r.Stream AS stream, r.CenterCode AS Centercode, r.RollNo AS rollno, r.Name,
+    r.FName AS Fname, r.DOB, r.`Rank`, r.DisplayRemarks, r.RegFee AS regfee, r.AdmFee AS admfee, r.TuitionFee AS tuitionfee,
+    r.CashAward AS cashaward, r.CrsCode, r.StateRank, r.PSID, r.TemplateDataHtml, r.PreparationLevelText
+  FROM tbl_AntheResult r WHERE r.ExamType = 'ANTHE' AND r.RollNo = RollNo AND DATE(r.DOB) = DATE(DOB)//
+
+CREATE PROCEDURE `Get_Anytse_Result`(RollNo VARCHAR(1000), DOB DATETIME(3))
+  SELECT r.Srno AS SrNo, r.CenterName, r.Stream, r.CenterCode AS CENTERCODE, r.RollNo, r.Name AS NAME, r.FName AS FNAME, r.DOB,
+    r.`Rank`, r.DisplayRemarks, r.RegFee, r.AdmFee, r.TuitionFee, r.CashAward
+  FROM tbl_AntheResult r WHERE r.ExamType = 'ANYTSE' AND r.RollNo = RollNo AND DATE(r.DOB) = DATE(DOB)//
+
+CREATE PROCEDURE `Get_Result_Anthe2018_Sync`(Stream VARCHAR(1000))
+  SELECT r.Srno, r.CenterName, r.Stream, r.CenterCode, r.RollNo, r.Name, r.FName, r.DOB, r.`Rank`, r.DisplayRemarks, r.RegFee,
+    r.AdmFee, r.TuitionFee, r.CashAward, r.CrsCode, r.StateRank
+  FROM tbl_AntheResult r WHERE r.ExamType = 'ANTHE' AND r.Stream = Stream ORDER BY r.`Rank`//
+
+CREATE PROCEDURE `Get_RollNo`(Stream VARCHAR(1000))
+  SELECT r.RollNo FROM tbl_AntheResult r WHERE r.Stream = Stream ORDER BY r.RollNo//
+
+CREATE PROCEDURE `Get_TestRecID_RollNo`(TestRecid VARCHAR(1000))
+  SELECT DISTINCT t.RollNo FROM Tbl_AntheTestRecordDetails t WHERE t.TestRecID = TestRecid ORDER BY t.RollNo//
+
+CREATE PROCEDURE `Sp_Anthe_Scholarship`(rollno VARCHAR(1000))
+  SELECT r.RollNo, r.Name, r.`Rank`, r.TuitionFee, r.CashAward, r.DisplayRemarks
+  FROM tbl_AntheResult r WHERE r.RollNo = rollno//
+
+-- The number of question numbers in a comma-separated list.
+CREATE FUNCTION `ItemCount`(List TEXT) RETURNS INT
+  RETURN IF(TRIM(COALESCE(List, '')) = '', 0, CHAR_LENGTH(List) - CHAR_LENGTH(REPLACE(List, ',', '')) + 1)//
+
+-- Per test record and subject of a roll no (NULL: of every roll no): its marks, the highest and average marks and the
+-- number of students of that test and subject, its marks as a share of the subject's questions, and its percentile.
+CREATE PROCEDURE `ScoreData`(RollNo VARCHAR(1000))
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE score_data (ID INT, RollNo VARCHAR(255), Sunbject VARCHAR(255), Max_Marks INT,
+    Highest_Marks INT, Marks INT, Avg_Marks INT, NoofStudents INT, Percentage_Marks DECIMAL(18,2), Percentile_Marks DECIMAL(18,2));
+  INSERT INTO score_data
+  SELECT ROW_NUMBER() OVER (ORDER BY t.RollNo, t.TestRecID, s.Orderpreference, t.SubjectID), t.RollNo, COALESCE(s.SubjectName, t.SubjectID),
+    ItemCount(t.RightAnswer) + ItemCount(t.WrongAnswer) + ItemCount(t.BlankAnswer), ROUND(a.Highest), ROUND(t.Marks), ROUND(a.Average),
+    a.Students, 100 * t.Marks / NULLIF(ItemCount(t.RightAnswer) + ItemCount(t.WrongAnswer) + ItemCount(t.BlankAnswer), 0),
+    100 * (SELECT COUNT(*) FROM Tbl_AntheTestRecordDetails o
+           WHERE o.TestRecID = t.TestRecID AND o.SubjectID = t.SubjectID AND o.Marks <= t.Marks) / a.Students
+  FROM Tbl_AntheTestRecordDetails t
+    JOIN (SELECT o.TestRecID, o.SubjectID, MAX(o.Marks) AS Highest, AVG(o.Marks) AS Average, COUNT(DISTINCT o.RollNo) AS Students
+          FROM Tbl_AntheTestRecordDetails o GROUP BY o.TestRecID, o.SubjectID) a ON a.TestRecID = t.TestRecID AND a.SubjectID = t.SubjectID
+    LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
+  WHERE RollNo IS NULL OR t.RollNo = RollNo;
+  SELECT * FROM score_data ORDER BY ID;
+  DROP TEMPORARY TABLE score_data;
+END//
+
+-- Per test record and subject of a roll no (NULL: every roll no), of one test record when given: the number of right,
+-- wrong and blank answers and the marks.
+CREATE PROCEDURE `PerformanceData`(RollNo VARCHAR(1000), TestRecId VARCHAR(1000))
+  SELECT t.RollNo, t.TestRecID, COALESCE(s.SubjectName, t.SubjectID) AS Subject, ItemCount(t.RightAnswer) AS RightCount,
+    ItemCount(t.WrongAnswer) AS WrongCount, ItemCount(t.BlankAnswer) AS BlankCount, t.Marks
+  FROM Tbl_AntheTestRecordDetails t LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
+  WHERE (RollNo IS NULL OR t.RollNo = RollNo) AND (COALESCE(TestRecId, '') = '' OR t.TestRecID = TestRecId)
+  ORDER BY t.RollNo, t.TestRecID, s.Orderpreference, t.SubjectID//
+
+-- Per subject and outcome of a roll no (NULL: every roll no): the question numbers answered right, wrong and left blank.
+CREATE PROCEDURE `DifficultyData`(RollNo VARCHAR(1000))
+  SELECT d.RollNo, d.Subject, d.Outcome, d.Questions FROM (
+    SELECT t.RollNo, COALESCE(s.SubjectName, t.SubjectID) AS Subject, MIN(s.Orderpreference) AS Preference, 1 AS Position, 'Right' AS Outcome,
+      GROUP_CONCAT(NULLIF(TRIM(t.RightAnswer), '') ORDER BY t.TestRecID) AS Questions
+    FROM Tbl_AntheTestRecordDetails t LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
+    WHERE RollNo IS NULL OR t.RollNo = RollNo GROUP BY t.RollNo, t.SubjectID
+    UNION ALL
+    SELECT t.RollNo, COALESCE(s.SubjectName, t.SubjectID), MIN(s.Orderpreference), 2, 'Wrong',
+      GROUP_CONCAT(NULLIF(TRIM(t.WrongAnswer), '') ORDER BY t.TestRecID)
+    FROM Tbl_AntheTestRecordDetails t LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
+    WHERE RollNo IS NULL OR t.RollNo = RollNo GROUP BY t.RollNo, t.SubjectID
+    UNION ALL
+    SELECT t.RollNo, COALESCE(s.SubjectName, t.SubjectID), MIN(s.Orderpreference), 3, 'Blank',
+      GROUP_CONCAT(NULLIF(TRIM(t.BlankAnswer), '') ORDER BY t.TestRecID)
+    FROM Tbl_AntheTestRecordDetails t LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
+    WHERE RollNo IS NULL OR t.RollNo = RollNo GROUP BY t.RollNo, t.SubjectID) d
+  ORDER BY d.RollNo, d.Preference, d.Subject, d.Position//
+
+CREATE PROCEDURE `Sp_atq2017ScoreCard`(RollNo VARCHAR(1000)) CALL ScoreData(RollNo)//
+CREATE PROCEDURE `Sp_anthe2016ScoreCard`(rollno VARCHAR(1000)) CALL ScoreData(rollno)//
+CREATE PROCEDURE Anthe.`USP_GetScoreData`(RollNo VARCHAR(1000)) CALL dbo.ScoreData(RollNo)//
+CREATE PROCEDURE Anthe.`USP_GetScoreData_All`(AccessToken VARCHAR(1000), Type VARCHAR(1000)) CALL dbo.ScoreData(NULL)//
+CREATE PROCEDURE `Sp_ATQ2017_performance`(TestRecid VARCHAR(1000), Rollno VARCHAR(1000)) CALL PerformanceData(Rollno, TestRecid)//
+CREATE PROCEDURE Anthe.`USP_GetPerformanceData`(RollNo VARCHAR(1000), TestRecId VARCHAR(1000)) CALL dbo.PerformanceData(RollNo, TestRecId)//
+CREATE PROCEDURE Anthe.`USP_GetPerformanceData_All`(AccessToken VARCHAR(1000), Type VARCHAR(1000)) CALL dbo.PerformanceData(NULL, NULL)//
+CREATE PROCEDURE `Sp_Anthe2018_DifficultyLevelAnalysis`(RollNo VARCHAR(1000)) CALL DifficultyData(RollNo)//
+CREATE PROCEDURE `Sp_ATQ2017_DifficultyLevelAnalysis`(RollNo VARCHAR(1000)) CALL DifficultyData(RollNo)//
+CREATE PROCEDURE Anthe.`USP_GetDifficultyAnalysis_Single`(RollNo VARCHAR(1000)) CALL dbo.DifficultyData(RollNo)//
+CREATE PROCEDURE Anthe.`USP_GetDifficultyAnalysis_All`(AccessToken VARCHAR(1000), Type VARCHAR(1000)) CALL dbo.DifficultyData(NULL)//
+
+-- Per test record of a roll no: its total marks, its rank among the roll nos of that test, and their number.
+CREATE PROCEDURE `Sp_AntheScoreResult`(RollNo VARCHAR(1000))
+  SELECT m.RollNo, m.TestRecID, m.TotalMarks,
+    1 + (SELECT COUNT(*) FROM (SELECT o.TestRecID, SUM(o.Marks) AS TotalMarks FROM Tbl_AntheTestRecordDetails o GROUP BY o.TestRecID, o.RollNo) b
+         WHERE b.TestRecID = m.TestRecID AND b.TotalMarks > m.TotalMarks) AS TestRank,
+    (SELECT COUNT(DISTINCT o.RollNo) FROM Tbl_AntheTestRecordDetails o WHERE o.TestRecID = m.TestRecID) AS NoofStudents
+  FROM (SELECT t.RollNo, t.TestRecID, SUM(t.Marks) AS TotalMarks FROM Tbl_AntheTestRecordDetails t
+        WHERE t.RollNo = RollNo GROUP BY t.RollNo, t.TestRecID) m
+  ORDER BY m.TestRecID//
+
+-- A new 6-digit OTP kept for the roll no of a student, with the student's mobile and email.
+CREATE PROCEDURE `Sp_Create_ATQResult_Otp`(Rollno VARCHAR(1000), OUT OTP VARCHAR(1000), OUT Mobile VARCHAR(1000),
+  OUT Msg VARCHAR(1000), OUT IsGenerate VARCHAR(1000), OUT Email VARCHAR(1000))
+BEGIN
+  SELECT s.Mobile, s.Email INTO Mobile, Email FROM tbl_StdDetails d JOIN tbl_StdMaster s ON s.USID = d.USID
+  WHERE d.RollNo = Rollno ORDER BY d.SDID DESC LIMIT 1;
+  IF FOUND_ROWS() = 0 THEN
+    SET IsGenerate = '0', Msg = CONCAT('Roll no ', Rollno, ' is not registered');
+  ELSE
+    SET OTP = LPAD(FLOOR(RAND() * 1000000), 6, '0');
+    REPLACE INTO tbl_ResultOtp (RollNo, OTP, CreatedDate) VALUES (Rollno, OTP, NOW(3));
+    SET IsGenerate = '1', Msg = CONCAT('OTP sent to the mobile of roll no ', Rollno);
+  END IF;
+END//
+
+CREATE PROCEDURE `Sp_Validate_ATQResult_Otp`(Rollno VARCHAR(1000), OTP VARCHAR(1000), OUT Result VARCHAR(1000))
+  SET Result = IF(EXISTS (SELECT 1 FROM tbl_ResultOtp o WHERE o.RollNo = Rollno AND o.OTP = OTP), '1', '0')//
+
+CREATE PROCEDURE Anthe.`USP_Push_ExLog`(ClassMethodName VARCHAR(1000), Exeception TEXT, Query TEXT)
+  INSERT INTO Anthe.tbl_ExLog (ClassMethodName, Exeception, Query, CreatedDate) VALUES (ClassMethodName, Exeception, Query, NOW(3))//
+
+DELIMITER ;
