@@ -148,7 +148,6 @@ namespace SqlServerStandIn
 
         void Login(byte[] body, TdsWriter w)
         {
-            var r = new TdsReader(body);
             string Field(int at, bool password = false)
             {
                 int off = BitConverter.ToUInt16(body, at), len = BitConverter.ToUInt16(body, at + 2);
@@ -211,7 +210,7 @@ namespace SqlServerStandIn
             string name = nameLength == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "?") : r.Chars(nameLength);
             r.U16();
             var parameters = new List<Parameter>();
-            while (!r.AtEnd && r.Pos < body.Length)
+            while (!r.AtEnd)
             {
                 byte next = body[r.Pos];
                 if (next == 0x80 || next == 0xFF) break;
@@ -330,9 +329,9 @@ namespace SqlServerStandIn
             var t = c.DataType;
             if (t == typeof(bool)) return TdsType.Of(TdsType.BitN, 1);
             if (t == typeof(byte)) return TdsType.Of(TdsType.IntN, 1);
-            if (t == typeof(sbyte) || t == typeof(short)) return TdsType.Of(TdsType.IntN, 2);
-            if (t == typeof(ushort) || t == typeof(int)) return TdsType.Of(TdsType.IntN, 4);
-            if (t == typeof(uint) || t == typeof(long) || t == typeof(ulong)) return TdsType.Of(TdsType.IntN, 8);
+            if (t == typeof(short)) return TdsType.Of(TdsType.IntN, 2);
+            if (t == typeof(int)) return TdsType.Of(TdsType.IntN, 4);
+            if (t == typeof(long) || t == typeof(ulong)) return TdsType.Of(TdsType.IntN, 8);
             if (t == typeof(float)) return TdsType.Of(TdsType.FltN, 4);
             if (t == typeof(double)) return TdsType.Of(TdsType.FltN, 8);
             if (t == typeof(decimal))
@@ -340,7 +339,7 @@ namespace SqlServerStandIn
                 int precision = Math.Clamp(c.NumericPrecision ?? 38, 1, 38);
                 return TdsType.Of(TdsType.DecimalN, 17, (byte)precision, (byte)Math.Clamp(c.NumericScale ?? 0, 0, precision));
             }
-            if (t == typeof(DateTime) || t == typeof(DateOnly) || t == typeof(DateTimeOffset)) return TdsType.Of(TdsType.DateTimeN, 8);
+            if (t == typeof(DateTime)) return TdsType.Of(TdsType.DateTimeN, 8);
             int size = c.ColumnSize ?? 0;
             if (t == typeof(byte[])) return TdsType.Of(TdsType.BigVarBinary, size > 0 && size <= 8000 ? size : 0xFFFF);
             return TdsType.Of(TdsType.NVarChar, size > 0 && size <= 4000 ? size * 2 : 0xFFFF);

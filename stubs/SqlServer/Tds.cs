@@ -11,11 +11,8 @@ namespace SqlServerStandIn
     /// <summary>A TYPE_INFO: the type of an RPC parameter as the client sent it, or of a result column.</summary>
     sealed class TdsType
     {
-        public const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, DecimalN = 0x6A, NumericN = 0x6C, MoneyN = 0x6E,
-            DateTimeN = 0x6F, DateN = 0x28, TimeN = 0x29, DateTime2N = 0x2A, DateTimeOffsetN = 0x2B, Guid = 0x24,
-            BigVarBinary = 0xA5, BigVarChar = 0xA7, BigBinary = 0xAD, BigChar = 0xAF, NVarChar = 0xE7, NChar = 0xEF,
-            Text = 0x23, NText = 0x63, Image = 0x22, Null = 0x1F, Int1 = 0x30, Bit = 0x32, Int2 = 0x34, Int4 = 0x38,
-            DateTime4 = 0x3A, Flt4 = 0x3B, Money = 0x3C, DateTime = 0x3D, Flt8 = 0x3E, Money4 = 0x7A, Int8 = 0x7F;
+        public const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, DecimalN = 0x6A, NumericN = 0x6C, DateTimeN = 0x6F,
+            DateN = 0x28, DateTime2N = 0x2A, BigVarBinary = 0xA5, BigVarChar = 0xA7, NVarChar = 0xE7;
 
         public static readonly byte[] DefaultCollation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
@@ -28,7 +25,7 @@ namespace SqlServerStandIn
 
         public static TdsType Of(byte id, int maxLen = 0, byte precision = 0, byte scale = 0) =>
             new TdsType { Id = id, MaxLen = maxLen, Precision = precision, Scale = scale,
-                Collation = id == NVarChar || id == BigVarChar || id == NChar || id == BigChar ? DefaultCollation : null };
+                Collation = id == NVarChar || id == BigVarChar ? DefaultCollation : null };
     }
 
     /// <summary>Reads the body of a client message.</summary>
@@ -57,22 +54,12 @@ namespace SqlServerStandIn
             var t = new TdsType { Id = U8() };
             switch (t.Id)
             {
-                case TdsType.Int1: case TdsType.Bit: t.MaxLen = 1; break;
-                case TdsType.Int2: t.MaxLen = 2; break;
-                case TdsType.Int4: case TdsType.DateTime4: case TdsType.Flt4: case TdsType.Money4: t.MaxLen = 4; break;
-                case TdsType.Money: case TdsType.DateTime: case TdsType.Flt8: case TdsType.Int8: t.MaxLen = 8; break;
-                case TdsType.Null: break;
-                case TdsType.IntN: case TdsType.BitN: case TdsType.FltN: case TdsType.MoneyN: case TdsType.DateTimeN: case TdsType.Guid:
-                    t.MaxLen = U8(); break;
-                case TdsType.DecimalN: case TdsType.NumericN:
-                    t.MaxLen = U8(); t.Precision = U8(); t.Scale = U8(); break;
+                case TdsType.IntN: case TdsType.BitN: case TdsType.FltN: case TdsType.DateTimeN: t.MaxLen = U8(); break;
+                case TdsType.DecimalN: case TdsType.NumericN: t.MaxLen = U8(); t.Precision = U8(); t.Scale = U8(); break;
                 case TdsType.DateN: break;
-                case TdsType.TimeN: case TdsType.DateTime2N: case TdsType.DateTimeOffsetN: t.Scale = U8(); break;
-                case TdsType.BigVarBinary: case TdsType.BigBinary: t.MaxLen = U16(); break;
-                case TdsType.BigVarChar: case TdsType.BigChar: case TdsType.NVarChar: case TdsType.NChar:
-                    t.MaxLen = U16(); t.Collation = Bytes(5); break;
-                case TdsType.Text: case TdsType.NText: t.MaxLen = I32(); t.Collation = Bytes(5); break;
-                case TdsType.Image: t.MaxLen = I32(); break;
+                case TdsType.DateTime2N: t.Scale = U8(); break;
+                case TdsType.BigVarBinary: t.MaxLen = U16(); break;
+                case TdsType.BigVarChar: case TdsType.NVarChar: t.MaxLen = U16(); t.Collation = Bytes(5); break;
                 default: throw new NotSupportedException("TDS type 0x" + t.Id.ToString("X2") + " is not supported by the stand-in");
             }
             return t;
@@ -80,84 +67,51 @@ namespace SqlServerStandIn
 
         public object Value(TdsType t)
         {
+            if (t.Id == TdsType.BigVarBinary || t.Id == TdsType.BigVarChar || t.Id == TdsType.NVarChar)
+            {
+                var b = Blob(t);
+                return b == null || t.Id == TdsType.BigVarBinary ? b
+                    : t.Id == TdsType.BigVarChar ? Encoding.Latin1.GetString(b) : Encoding.Unicode.GetString(b);
+            }
+            int n = U8();
+            if (n == 0) return null;
             switch (t.Id)
             {
-                case TdsType.Null: return null;
-                case TdsType.Int1: case TdsType.Bit: case TdsType.Int2: case TdsType.Int4: case TdsType.Int8:
-                case TdsType.Flt4: case TdsType.Flt8: case TdsType.DateTime: case TdsType.DateTime4: case TdsType.Money: case TdsType.Money4:
-                    return Fixed(t.Id, t.MaxLen);
-                case TdsType.IntN: case TdsType.BitN: case TdsType.FltN: case TdsType.MoneyN: case TdsType.DateTimeN:
+                case TdsType.IntN: return n == 1 ? U8() : n == 2 ? (short)U16() : n == 4 ? I32() : (object)(long)U64();
+                case TdsType.BitN: return U8() != 0;
+                case TdsType.FltN:
                 {
-                    int n = U8();
-                    if (n == 0) return null;
-                    byte id = t.Id == TdsType.IntN ? (n == 1 ? TdsType.Int1 : n == 2 ? TdsType.Int2 : n == 4 ? TdsType.Int4 : TdsType.Int8)
-                        : t.Id == TdsType.BitN ? TdsType.Bit : t.Id == TdsType.FltN ? (n == 4 ? TdsType.Flt4 : TdsType.Flt8)
-                        : t.Id == TdsType.MoneyN ? (n == 4 ? TdsType.Money4 : TdsType.Money) : (n == 4 ? TdsType.DateTime4 : TdsType.DateTime);
-                    return Fixed(id, n);
+                    object v = n == 4 ? BitConverter.ToSingle(_b, Pos) : BitConverter.ToDouble(_b, Pos);
+                    Pos += n;
+                    return v;
                 }
-                case TdsType.Guid: { int n = U8(); return n == 0 ? null : new Guid(Bytes(16)); }
                 case TdsType.DecimalN: case TdsType.NumericN:
                 {
-                    int n = U8();
-                    if (n == 0) return null;
                     bool positive = U8() == 1;
-                    var magnitude = new BigInteger(Bytes(n - 1), isUnsigned: true);
-                    decimal d = (decimal)magnitude / (decimal)BigInteger.Pow(10, t.Scale);
+                    decimal d = (decimal)new BigInteger(Bytes(n - 1), isUnsigned: true) / (decimal)BigInteger.Pow(10, t.Scale);
                     return positive ? d : -d;
                 }
-                case TdsType.DateN: { int n = U8(); return n == 0 ? null : new DateTime(1, 1, 1).AddDays(Days3()); }
-                case TdsType.TimeN: case TdsType.DateTime2N: case TdsType.DateTimeOffsetN:
+                case TdsType.DateTimeN:
                 {
-                    int n = U8();
-                    if (n == 0) return null;
-                    int timeLen = TimeLength(t.Scale);
-                    var time = new BigInteger(Bytes(timeLen), isUnsigned: true) * BigInteger.Pow(10, 7 - t.Scale);
-                    if (t.Id == TdsType.TimeN) return new TimeSpan((long)time);
-                    var value = new DateTime(1, 1, 1).AddDays(Days3()).AddTicks((long)time);
-                    if (t.Id == TdsType.DateTimeOffsetN) value = value.AddMinutes((short)U16());
-                    return value;
+                    int days = I32();
+                    long ticks = (uint)I32();
+                    return new DateTime(1900, 1, 1).AddDays(days).AddTicks(ticks * TimeSpan.TicksPerSecond / 300);
                 }
-                case TdsType.BigVarBinary: case TdsType.BigBinary: case TdsType.Image:
-                    return Blob(t);
-                case TdsType.BigVarChar: case TdsType.BigChar: case TdsType.Text:
-                { var b = Blob(t); return b == null ? null : Encoding.Latin1.GetString(b); }
-                case TdsType.NVarChar: case TdsType.NChar: case TdsType.NText:
-                { var b = Blob(t); return b == null ? null : Encoding.Unicode.GetString(b); }
+                case TdsType.DateN: return new DateTime(1, 1, 1).AddDays(Days3());
+                default:
+                {
+                    var time = new BigInteger(Bytes(n - 3), isUnsigned: true) * BigInteger.Pow(10, 7 - t.Scale);
+                    return new DateTime(1, 1, 1).AddDays(Days3()).AddTicks((long)time);
+                }
             }
-            throw new NotSupportedException("TDS type 0x" + t.Id.ToString("X2"));
         }
 
         int Days3() { int d = _b[Pos] | _b[Pos + 1] << 8 | _b[Pos + 2] << 16; Pos += 3; return d; }
 
         public static int TimeLength(int scale) => scale <= 2 ? 3 : scale <= 4 ? 4 : 5;
 
-        object Fixed(byte id, int n)
-        {
-            switch (id)
-            {
-                case TdsType.Int1: return U8();
-                case TdsType.Bit: return U8() != 0;
-                case TdsType.Int2: return (short)U16();
-                case TdsType.Int4: return I32();
-                case TdsType.Int8: return (long)U64();
-                case TdsType.Flt4: { var v = BitConverter.ToSingle(_b, Pos); Pos += 4; return v; }
-                case TdsType.Flt8: { var v = BitConverter.ToDouble(_b, Pos); Pos += 8; return v; }
-                case TdsType.Money4: return I32() / 10000m;
-                case TdsType.Money: { long hi = I32(); long lo = (uint)I32(); return (hi << 32 | lo) / 10000m; }
-                case TdsType.DateTime4: { int days = U16(); int minutes = U16(); return new DateTime(1900, 1, 1).AddDays(days).AddMinutes(minutes); }
-                default: { int days = I32(); long ticks = (uint)I32(); return new DateTime(1900, 1, 1).AddDays(days).AddTicks(ticks * TimeSpan.TicksPerSecond / 300); }
-            }
-        }
-
         byte[] Blob(TdsType t)
         {
-            if (t.Id == TdsType.Text || t.Id == TdsType.NText || t.Id == TdsType.Image)
-            {
-                int ptr = U8();
-                if (ptr == 0) return null;
-                Pos += ptr + 8;
-                return Bytes(I32());
-            }
             if (!t.IsPlp)
             {
                 int n = U16();
@@ -215,17 +169,11 @@ namespace SqlServerStandIn
             U8(t.Id);
             switch (t.Id)
             {
-                case TdsType.IntN: case TdsType.BitN: case TdsType.FltN: case TdsType.MoneyN: case TdsType.DateTimeN: case TdsType.Guid:
-                    U8(t.MaxLen); break;
+                case TdsType.IntN: case TdsType.BitN: case TdsType.FltN: case TdsType.DateTimeN: U8(t.MaxLen); break;
                 case TdsType.DecimalN: case TdsType.NumericN: U8(t.MaxLen); U8(t.Precision); U8(t.Scale); break;
-                case TdsType.TimeN: case TdsType.DateTime2N: case TdsType.DateTimeOffsetN: U8(t.Scale); break;
-                case TdsType.BigVarBinary: case TdsType.BigBinary: U16(t.MaxLen); break;
-                case TdsType.BigVarChar: case TdsType.BigChar: case TdsType.NVarChar: case TdsType.NChar:
-                    U16(t.MaxLen); Raw(t.Collation ?? TdsType.DefaultCollation); break;
-                case TdsType.DateN: break;
-                default:
-                    if (t.MaxLen == 0 && t.Id != TdsType.Null) throw new NotSupportedException("TDS type 0x" + t.Id.ToString("X2") + " as a reply");
-                    break;
+                case TdsType.DateTime2N: U8(t.Scale); break;
+                case TdsType.BigVarBinary: U16(t.MaxLen); break;
+                case TdsType.BigVarChar: case TdsType.NVarChar: U16(t.MaxLen); Raw(t.Collation ?? TdsType.DefaultCollation); break;
             }
         }
 
@@ -259,22 +207,10 @@ namespace SqlServerStandIn
                     U8(17); U8(d < 0 ? 0 : 1); Raw(bytes);
                     return;
                 }
-                case TdsType.MoneyN:
-                {
-                    if (v == null) { U8(0); return; }
-                    long money = (long)Math.Round(Convert.ToDecimal(v) * 10000m);
-                    U8(8); I32((int)(money >> 32)); I32((int)money);
-                    return;
-                }
                 case TdsType.DateTimeN:
                 {
                     if (v == null) { U8(0); return; }
                     var dt = ToDateTime(v);
-                    if (t.MaxLen == 4)
-                    {
-                        U8(4); U16((dt.Date - new DateTime(1900, 1, 1)).Days); U16((int)dt.TimeOfDay.TotalMinutes);
-                        return;
-                    }
                     U8(8);
                     I32((dt.Date - new DateTime(1900, 1, 1)).Days);
                     I32((int)Math.Round(dt.TimeOfDay.Ticks * 300.0 / TimeSpan.TicksPerSecond));
@@ -283,26 +219,22 @@ namespace SqlServerStandIn
                 case TdsType.DateN:
                     if (v == null) { U8(0); return; }
                     U8(3); Days3(ToDateTime(v)); return;
-                case TdsType.TimeN: case TdsType.DateTime2N: case TdsType.DateTimeOffsetN:
+                case TdsType.DateTime2N:
                 {
                     if (v == null) { U8(0); return; }
                     int timeLen = TdsReader.TimeLength(t.Scale);
-                    var dt = v is TimeSpan ts ? new DateTime(1, 1, 1).Add(ts) : ToDateTime(v);
+                    var dt = ToDateTime(v);
                     long units = dt.TimeOfDay.Ticks / (long)Math.Pow(10, 7 - t.Scale);
-                    U8(timeLen + (t.Id == TdsType.TimeN ? 0 : 3) + (t.Id == TdsType.DateTimeOffsetN ? 2 : 0));
+                    U8(timeLen + 3);
                     for (int i = 0; i < timeLen; i++) U8((int)(units >> (8 * i)));
-                    if (t.Id != TdsType.TimeN) Days3(dt);
-                    if (t.Id == TdsType.DateTimeOffsetN) U16(0);
+                    Days3(dt);
                     return;
                 }
-                case TdsType.Guid:
-                    if (v == null) { U8(0); return; }
-                    U8(16); Raw((v is Guid g ? g : Guid.Parse(v.ToString())).ToByteArray()); return;
-                case TdsType.BigVarBinary: case TdsType.BigBinary:
+                case TdsType.BigVarBinary:
                     Blob(t, v == null ? null : v as byte[] ?? Encoding.UTF8.GetBytes(ToText(v))); return;
-                case TdsType.BigVarChar: case TdsType.BigChar:
+                case TdsType.BigVarChar:
                     Blob(t, v == null ? null : Encoding.Latin1.GetBytes(ToText(v))); return;
-                case TdsType.NVarChar: case TdsType.NChar:
+                case TdsType.NVarChar:
                     Blob(t, v == null ? null : Encoding.Unicode.GetBytes(ToText(v))); return;
             }
             throw new NotSupportedException("TDS type 0x" + t.Id.ToString("X2") + " as a reply");
@@ -327,8 +259,7 @@ namespace SqlServerStandIn
 
         static bool ToBool(object v) => v is string s ? s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase) : Convert.ToBoolean(v);
 
-        static DateTime ToDateTime(object v) => v is DateTime dt ? dt : v is DateOnly d ? d.ToDateTime(TimeOnly.MinValue)
-            : v is DateTimeOffset o ? o.DateTime : Convert.ToDateTime(v);
+        static DateTime ToDateTime(object v) => v is DateTime dt ? dt : Convert.ToDateTime(v);
 
         static string ToText(object v) => v is DateTime dt ? dt.ToString("yyyy-MM-dd HH:mm:ss.fff")
             : v is byte[] b ? Encoding.UTF8.GetString(b) : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
