@@ -890,22 +890,14 @@ CREATE PROCEDURE `PerformanceData`(RollNo VARCHAR(1000), TestRecId VARCHAR(1000)
 
 -- Per subject and outcome of a roll no (NULL: every roll no): the question numbers answered right, wrong and left blank.
 CREATE PROCEDURE `DifficultyData`(RollNo VARCHAR(1000))
-  SELECT d.RollNo, d.Subject, d.Outcome, d.Questions FROM (
-    SELECT t.RollNo, COALESCE(s.SubjectName, t.SubjectID) AS Subject, MIN(s.Orderpreference) AS Preference, 1 AS Position, 'Right' AS Outcome,
-      GROUP_CONCAT(NULLIF(TRIM(t.RightAnswer), '') ORDER BY t.TestRecID) AS Questions
-    FROM Tbl_AntheTestRecordDetails t LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
-    WHERE RollNo IS NULL OR t.RollNo = RollNo GROUP BY t.RollNo, t.SubjectID
-    UNION ALL
-    SELECT t.RollNo, COALESCE(s.SubjectName, t.SubjectID), MIN(s.Orderpreference), 2, 'Wrong',
-      GROUP_CONCAT(NULLIF(TRIM(t.WrongAnswer), '') ORDER BY t.TestRecID)
-    FROM Tbl_AntheTestRecordDetails t LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
-    WHERE RollNo IS NULL OR t.RollNo = RollNo GROUP BY t.RollNo, t.SubjectID
-    UNION ALL
-    SELECT t.RollNo, COALESCE(s.SubjectName, t.SubjectID), MIN(s.Orderpreference), 3, 'Blank',
-      GROUP_CONCAT(NULLIF(TRIM(t.BlankAnswer), '') ORDER BY t.TestRecID)
-    FROM Tbl_AntheTestRecordDetails t LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
-    WHERE RollNo IS NULL OR t.RollNo = RollNo GROUP BY t.RollNo, t.SubjectID) d
-  ORDER BY d.RollNo, d.Preference, d.Subject, d.Position//
+  SELECT t.RollNo, COALESCE(s.SubjectName, t.SubjectID) AS Subject, o.Outcome,
+    GROUP_CONCAT(NULLIF(TRIM(CASE o.Position WHEN 1 THEN t.RightAnswer WHEN 2 THEN t.WrongAnswer ELSE t.BlankAnswer END), '')
+      ORDER BY t.TestRecID) AS Questions
+  FROM Tbl_AntheTestRecordDetails t LEFT JOIN tbl_AntheCourseSubjects s ON s.SubjectId = t.SubjectID
+    CROSS JOIN (SELECT 1 AS Position, 'Right' AS Outcome UNION ALL SELECT 2, 'Wrong' UNION ALL SELECT 3, 'Blank') o
+  WHERE RollNo IS NULL OR t.RollNo = RollNo
+  GROUP BY t.RollNo, t.SubjectID, o.Position
+  ORDER BY t.RollNo, MIN(s.Orderpreference), t.SubjectID, o.Position//
 
 CREATE PROCEDURE `Sp_atq2017ScoreCard`(RollNo VARCHAR(1000)) CALL ScoreData(RollNo)//
 CREATE PROCEDURE `Sp_anthe2016ScoreCard`(rollno VARCHAR(1000)) CALL ScoreData(rollno)//

@@ -46,25 +46,18 @@ namespace BackEnd.Tests
             return entity;
         }
 
-        public static int Sql(string sql, params (string Name, object Value)[] parameters)
-        {
-            using (var con = new SqlConnection(ConfigurationManager.ConnectionStrings["ExLogConStr"].ConnectionString))
-            using (var cmd = new SqlCommand(sql, con))
-            {
-                foreach (var p in parameters) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
-                con.Open();
-                return cmd.ExecuteNonQuery();
-            }
-        }
+        public static void Sql(string sql, params (string Name, object Value)[] parameters) => Run(sql, parameters, c => c.ExecuteNonQuery());
 
-        public static object Scalar(string sql, params (string Name, object Value)[] parameters)
+        public static object Scalar(string sql, params (string Name, object Value)[] parameters) => Run(sql, parameters, c => c.ExecuteScalar());
+
+        static object Run(string sql, (string Name, object Value)[] parameters, Func<SqlCommand, object> execute)
         {
             using (var con = new SqlConnection(ConfigurationManager.ConnectionStrings["ExLogConStr"].ConnectionString))
             using (var cmd = new SqlCommand(sql, con))
             {
                 foreach (var p in parameters) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
                 con.Open();
-                return cmd.ExecuteScalar();
+                return execute(cmd);
             }
         }
     }
