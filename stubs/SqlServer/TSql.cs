@@ -30,7 +30,7 @@ namespace SqlServerStandIn
         static readonly Regex InsertIdentity = new Regex(
             @"^(?<insert>\s*INSERT\b.*?)\s+(?<select>SELECT\b.*?\bWHERE)\s+@@ROWCOUNT\s*>\s*0\s+AND\s+(?<key>\S+)\s*=\s*scope_identity\(\)(?<rest>.*)$",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
-        static readonly Regex Top = new Regex(@"\bTOP\s*\(\s*(?<n>[@\w]+)\s*\)\s*", RegexOptions.IgnoreCase);
+        static readonly Regex Top = new Regex(@"\bTOP\s*(?:\(\s*(?<n>[@\w]+)\s*\)|(?<n>\d+)\b)\s*", RegexOptions.IgnoreCase);
 
         public static List<Statement> Translate(string tsql)
         {
@@ -89,7 +89,7 @@ namespace SqlServerStandIn
             return s.Length;
         }
 
-        /// <summary>TOP (n) becomes LIMIT n at the end of the select that holds it.</summary>
+        /// <summary>TOP (n) or TOP n becomes LIMIT n at the end of the select that holds it.</summary>
         static string Limits(string sql)
         {
             for (var m = Top.Match(sql); m.Success; m = Top.Match(sql))

@@ -702,7 +702,7 @@ CREATE PROCEDURE `CheckLMSStudentExist`(firstName VARCHAR(1000), dob DATETIME(3)
 CREATE PROCEDURE `LMS_USP_SearchStudentListByFrmToDate`(searchValue VARCHAR(1000), CenterCode VARCHAR(1000), FrmDate DATETIME(3), ToDate DATETIME(3))
   SELECT s.StdKey, s.USID, s.FirstName, s.LastName, s.Mobile, s.Email
   FROM tbl_StdMaster s
-  WHERE LEFT(s.USID, 3) = CenterCode AND s.CreatedDate BETWEEN FrmDate AND ToDate
+  WHERE LEFT(s.USID, 3) = CenterCode AND DATE(s.CreatedDate) BETWEEN DATE(FrmDate) AND DATE(ToDate)
     AND (CONCAT_WS(' ', s.FirstName, s.LastName) LIKE CONCAT('%', searchValue, '%') OR s.Mobile LIKE CONCAT('%', searchValue, '%')
       OR s.USID LIKE CONCAT('%', searchValue, '%'))
   ORDER BY s.CreatedDate//

@@ -171,6 +171,7 @@ namespace BackEnd.Tests
             });
             var byName = Make("Sunita", "1111", new DateTime(2025, 3, 10));
             var byMobile = Make("Arun", "98sun7", new DateTime(2025, 3, 12));
+            var onTheLastDay = Make("Sunder", "3333", new DateTime(2025, 3, 31, 18, 0, 0));
             Make("Sunil", "2222", new DateTime(2025, 5, 1));
             Rows.Add("tbl_StdMaster", new tbl_StdMaster
             {
@@ -180,7 +181,7 @@ namespace BackEnd.Tests
 
             var found = repository.GetSearchStudentList("sun", new DateTime(2025, 3, 1), new DateTime(2025, 3, 31), centre);
 
-            Assert.Equal(new[] { byName.USID, byMobile.USID }, found.Select(s => s.USID));
+            Assert.Equal(new[] { byName.USID, byMobile.USID, onTheLastDay.USID }, found.Select(s => s.USID));
             Assert.Empty(repository.GetSearchStudentList("sun", new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), centre));
         }
 

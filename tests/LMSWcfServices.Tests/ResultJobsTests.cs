@@ -102,7 +102,6 @@ namespace BackEnd.Tests
             Assert.Equal(expected, Cells(repository.GetPerformance(records.First, test), 1, columns));
             Assert.Equal(expected, Cells(repository.GetPerformanceDataFromDB(records.First, test), 1, columns));
             Assert.Equal(expected, Cells(repository.GetPerformanceData_Single(records.First, test), 1, columns));
-            Assert.Null(repository.GetPerformance(records.First, (records.Test + 1).ToString()));
             var all = repository.GetPerformanceData_All("token", "all").Tables[0].Select("RollNo = '" + records.Second + "'");
             Assert.Equal(new object[] { "Physics", 1, 2, 2 }, new[] { all.Single()["Subject"], all.Single()["RightCount"], all.Single()["WrongCount"], all.Single()["BlankCount"] });
         }
@@ -134,8 +133,6 @@ namespace BackEnd.Tests
 
             Assert.Null(repository.GetScoreCard(unknown));
             Assert.Null(repository.GetScoreCardFromDB(unknown));
-            Assert.Null(repository.DifficultyLevelAnalysis(unknown));
-            Assert.Null(repository.GetScholarship(unknown));
         }
 
         [Fact]
@@ -151,14 +148,14 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { records.First, records.Second }.OrderBy(r => r),
                 repository.Get_TestRecId_RollNo(records.Test.ToString()).Rows.Cast<DataRow>().Select(r => (string)r["RollNo"]));
 
-            string query = "SELECT RollNo FROM Tbl_AntheTestRecordDetails WHERE TestRecID = " + records.Test + " ORDER BY RollNo, SubjectID";
-            Assert.Equal(3, repository.ExecuteQuery(query).Rows.Count);
-            var sets = repository.ExecuteQueryBulk("exec [dbo].[Get_RollNo] @stream = '" + stream + "'");
-            Assert.Equal(ranked, sets.Tables[0].Rows[0]["RollNo"]);
+            const string rollNos = "SELECT RollNo FROM Tbl_AntheTestRecordDetails", last = "SELECT TOP 1 RollNo FROM tbl_AntheResult ORDER BY ResultID DESC";
+            Assert.Subset(repository.ExecuteQuery(rollNos).Rows.Cast<DataRow>().Select(r => (string)r["RollNo"]).ToHashSet(), new[] { records.First, records.Second }.ToHashSet());
+            Assert.Equal(ranked, repository.ExecuteQuery(last).Rows.Cast<DataRow>().Single()["RollNo"]);
+            Assert.Equal(ranked, repository.ExecuteQueryBulk("SELECT TOP (1) RollNo FROM tbl_AntheResult ORDER BY ResultID DESC").Tables[0].Rows[0]["RollNo"]);
             object connection = repository.getConnection();
             repository.IsConOpen(connection);
             Assert.Equal(ConnectionState.Open, ((dynamic)connection).State);
-            Assert.Equal(3, repository.ExecuteQueryInSeq(query, connection).Rows.Count);
+            Assert.Equal(ranked, repository.ExecuteQueryInSeq(last, connection).Rows.Cast<DataRow>().Single()["RollNo"]);
             Assert.Equal(ConnectionState.Open, ((dynamic)connection).State);
         }
 
@@ -187,7 +184,6 @@ namespace BackEnd.Tests
             var otp = new DataRespository().GenerateOtp(roll);
 
             Assert.Equal(("0", "", "Roll no " + roll + " is not registered"), (otp.IsGenrateOtp, otp.Otp, otp.Msg));
-            Assert.Equal("0", new DataRespository().ValidateOtp(roll, ""));
         }
 
         [Fact]

@@ -204,13 +204,13 @@ namespace BackEnd.Tests
         [Fact]
         public void ErrorRaisedInTheDatabaseReachesTheCallerAsSqlException()
         {
-            var repository = new DataRespository();
-            var student = new tbl_StdMaster { StdKey = Rows.Key(), FirstName = "Ravi", DOB = new DateTime(2008, 1, 1), GFName = "R", Mobile = new string('9', 300) };
-            repository._entities.AddObject("tbl_StdMaster", student);
+            string usid = Rows.Key();
 
-            var error = Assert.Throws<System.Data.Entity.Core.UpdateException>(() => { repository._entities.SaveChanges(); });
-            var sql = Assert.IsType<SqlException>(error.InnerException);
-            Assert.Contains("Mobile", sql.Message);
+            var sql = Assert.Throws<SqlException>(() => new DataRespository().SaveTransactionNew("user3", new string('R', 300), "Rao", "r@example.com", "V3", "900",
+                "T" + usid, "Pune Camp", "Olympiad", "site", usid, "Paid", ""));
+
+            Assert.Contains("FirstName", sql.Message);
+            Assert.DoesNotContain(new DataRespository()._entities.tbl_OnlineTransaction, t => t.USID == usid);
         }
     }
 }
