@@ -87,7 +87,10 @@ namespace BackEnd.Tests
             string roll = Rows.Key();
             Result("ANTHE", roll, "Medical", 3);
 
-            Assert.Equal(new object[] { "50%", "5000", 3.0 }, Cells(new DataRespository().GetScholarship(roll), 0, "TuitionFee", "CashAward", "Rank"));
+            var repository = new DataRespository();
+
+            Assert.Equal(new object[] { "50%", "5000", 3.0 }, Cells(repository.GetScholarship(roll), 0, "TuitionFee", "CashAward", "Rank"));
+            Assert.Equal("Asha Rao", repository.GetResult(roll, new DateTime(2008, 4, 5)).Name);
         }
 
         [Fact]
@@ -152,6 +155,7 @@ namespace BackEnd.Tests
             Assert.Subset(repository.ExecuteQuery(rollNos).Rows.Cast<DataRow>().Select(r => (string)r["RollNo"]).ToHashSet(), new[] { records.First, records.Second }.ToHashSet());
             Assert.Equal(ranked, repository.ExecuteQuery(last).Rows.Cast<DataRow>().Single()["RollNo"]);
             Assert.Equal(ranked, repository.ExecuteQueryBulk("SELECT TOP (1) RollNo FROM tbl_AntheResult ORDER BY ResultID DESC").Tables[0].Rows[0]["RollNo"]);
+            Assert.Equal(2, repository.GetStRelativePfm(records.Test, records.First).Count);
             object connection = repository.getConnection();
             repository.IsConOpen(connection);
             Assert.Equal(ConnectionState.Open, ((dynamic)connection).State);
@@ -167,13 +171,14 @@ namespace BackEnd.Tests
             Rows.Add("tbl_StdDetails", new LMSWCFData.LDMSData.tbl_StdDetails { USID = student.USID, RollNo = roll });
             student = new DataRespository().GetAlltbl_StdMaster().Single(s => s.StdKey == student.StdKey);
 
-            var otp = new DataRespository().GenerateOtp(roll);
+            var repository = new DataRespository();
+            var otp = repository.GenerateOtp(roll);
 
             Assert.Equal("1", otp.IsGenrateOtp);
             Assert.Matches("^[0-9]{6}$", otp.Otp);
             Assert.Equal((student.Mobile, student.Email ?? ""), (otp.Mobile, otp.Email));
-            Assert.Equal("1", new DataRespository().ValidateOtp(roll, otp.Otp));
-            Assert.Equal("0", new DataRespository().ValidateOtp(roll, otp.Otp == "000000" ? "000001" : "000000"));
+            Assert.Equal("1", repository.ValidateOtp(roll, otp.Otp));
+            Assert.Equal("0", repository.ValidateOtp(roll, otp.Otp == "000000" ? "000001" : "000000"));
         }
 
         [Fact]

@@ -54,9 +54,9 @@ namespace LMSWCFData.DataRespository
             }
             finally
             {
-                com.Dispose();
-                con.Close();
-                con.Dispose();
+                com?.Dispose();
+                con?.Close();
+                con?.Dispose();
             }
         }
     }

@@ -318,9 +318,9 @@ namespace LMSWcfServices.DataRespository
             }
             catch (Exception ex)
             {
-                // This throws NullReferenceException when the exception has no inner exception,
-                // hiding the original error. Otherwise the inner exception is rethrown and ret is
-                // discarded.
+                // An exception with no inner exception is rethrown as it is. Otherwise the inner
+                // exception is rethrown and ret is discarded.
+                if (ex.InnerException == null) throw;
                 ret += ex.InnerException.ToString();
                 throw ex.InnerException;
             }
@@ -380,13 +380,13 @@ namespace LMSWcfServices.DataRespository
         }
         
 
-        public void InsertStudentFollowUpDetails(string USID, DateTime FollowUpDate, string CreatedBy)
+        public bool InsertStudentFollowUpDetails(string USID, DateTime FollowUpDate, string CreatedBy)
         {
             tbl_FollowUpDetail _tbl_FollowUpDetail = new tbl_FollowUpDetail();
             _tbl_FollowUpDetail.USID = USID;
             _tbl_FollowUpDetail.FollowUpDate = FollowUpDate;
             _tbl_FollowUpDetail.CreatedBy = CreatedBy;
-            MasterEnitity("tbl_FollowUpDetail", _tbl_FollowUpDetail, System.Data.Entity.EntityState.Added);
+            return MasterEnitity("tbl_FollowUpDetail", _tbl_FollowUpDetail, System.Data.Entity.EntityState.Added);
         }
 
         public string SaveStudentEnquiry(string firstName, string lastName, string address, string phone, string mobile, string parentsName,
@@ -903,12 +903,11 @@ namespace LMSWcfServices.DataRespository
         {
             GenerateOtp model = new GenerateOtp();
 
-            // The using block disposes whatever _entities3 holds on exit, while the command itself
-            // is built on the _entities store connection. The connection is opened here but never
-            // closed in this method.
+            // The command is built on the store connection of _entities3, which the using block
+            // closes with the context on exit.
             using (_entities3 = new LDMSDataEntities())
             {
-                EntityConnection ec = (EntityConnection)_entities.Connection;
+                EntityConnection ec = (EntityConnection)_entities3.Connection;
                 SqlConnection sc = (SqlConnection)ec.StoreConnection;
                 SqlCommand cmd = sc.CreateCommand();
                 cmd.CommandText = "dbo.Sp_Create_ATQResult_Otp";
@@ -945,8 +944,6 @@ namespace LMSWcfServices.DataRespository
                 cmd.Parameters.Add(retTotalRecords4);
 
                 cmd.CommandTimeout = 100;
-                // Opening the raw store connection directly fails if it is already open, for
-                // example after an earlier OTP call on the same instance left it open.
                 cmd.Connection.Open();
                 cmd.ExecuteNonQuery();
 
@@ -970,7 +967,7 @@ namespace LMSWcfServices.DataRespository
         {
             using (_entities3 = new LDMSDataEntities())
             {
-                EntityConnection ec = (EntityConnection)_entities.Connection;
+                EntityConnection ec = (EntityConnection)_entities3.Connection;
                 SqlConnection sc = (SqlConnection)ec.StoreConnection;
                 SqlCommand cmd = sc.CreateCommand();
                 cmd.CommandText = "[dbo].[Sp_Validate_ATQResult_Otp]";
@@ -1022,11 +1019,10 @@ namespace LMSWcfServices.DataRespository
         {
             try
             {
-                // Only the GetResultEntities context is created and disposed here; the command
-                // runs on the store connection of _entities. That disposal also replaces the
-                // _resultEntities field, so GetResult, GetAnytseResult and GetStRelativePfm would
-                // use a disposed context if called afterwards on the same instance.
-                using (_resultEntities = new GetResultEntities())
+                // Only a local GetResultEntities context is created and disposed here; the command
+                // runs on the store connection of _entities, and the _resultEntities field stays
+                // usable.
+                using (GetResultEntities resultEntities = new GetResultEntities())
                 {
                     EntityConnection ec = (EntityConnection)_entities.Connection;
                     SqlConnection sc = (SqlConnection)ec.StoreConnection;
@@ -1320,9 +1316,9 @@ namespace LMSWcfServices.DataRespository
             try
             {
                 // Same pattern as ExecuteQuery: the command uses the _entities connection, and the
-                // using block disposes the _resultEntities field. Unlike ExecuteQuery, every
+                // using block disposes only a local context. Unlike ExecuteQuery, every
                 // result set is kept, including empty ones.
-                using (_resultEntities = new GetResultEntities())
+                using (GetResultEntities resultEntities = new GetResultEntities())
                 {
                     EntityConnection ec = (EntityConnection)_entities.Connection;
                     SqlConnection sc = (SqlConnection)ec.StoreConnection;
