@@ -415,7 +415,7 @@ namespace LMSWcfServices.DataRespository
                    _tblStdMaster.MotherName = MotherName;
                    _tblStdMaster.LastPercentage = lastPercentage;
                    _tblStdMaster.LastGrade = grade;
-                   _tblStdMaster.Aflag = Convert.ToByte(3);
+                   _tblStdMaster.Aflag = 3;
                    _tblStdMaster.ClassStudying = classStudying;
                    _tblStdMaster.SchoolName = schoolName;
                    _tblStdMaster.City = city;
@@ -467,9 +467,7 @@ namespace LMSWcfServices.DataRespository
 
         public List<LMS_USP_SearchStudentListByFrmToDate_Result> GetSearchStudentList(string SearchValue, DateTime FrmDate, DateTime ToDate, string CenterId)
         {
-            List<LMS_USP_SearchStudentListByFrmToDate_Result> list = new List<LMS_USP_SearchStudentListByFrmToDate_Result>();
-            list = _entities.LMS_USP_SearchStudentListByFrmToDate(SearchValue, CenterId, FrmDate, ToDate).ToList();
-            return list;
+            return _entities.LMS_USP_SearchStudentListByFrmToDate(SearchValue, CenterId, FrmDate, ToDate).ToList();
         }
 
         public List<ServiceUser> GetServiceUsersList()
@@ -647,7 +645,7 @@ namespace LMSWcfServices.DataRespository
                 // A missing permission row throws on smInfo.IsAllow and is caught, so the default
                 // is deny.
                 ServicesMethodInfo smInfo = _entities.ServicesMethodInfoes.FirstOrDefault(x => x.ClientName.Equals(clientName) && x.SvcUserId == svcUserId && x.MethodName == Method);
-                isAllowed = smInfo.IsAllow == true ? true : false;
+                isAllowed = smInfo.IsAllow == true;
             }
             catch
             {
@@ -913,35 +911,35 @@ namespace LMSWcfServices.DataRespository
                 cmd.CommandText = "dbo.Sp_Create_ATQResult_Otp";
                 cmd.CommandType = CommandType.StoredProcedure;
 
-                SqlParameter CustomerNo = new SqlParameter();
-                CustomerNo.ParameterName = "@Rollno";
-                CustomerNo.SqlDbType = System.Data.SqlDbType.VarChar;
-                CustomerNo.Direction = ParameterDirection.Input;
-                CustomerNo.Value = Rollno;
-                cmd.Parameters.Add(CustomerNo);
+                SqlParameter rollnoParameter = new SqlParameter();
+                rollnoParameter.ParameterName = "@Rollno";
+                rollnoParameter.SqlDbType = SqlDbType.VarChar;
+                rollnoParameter.Direction = ParameterDirection.Input;
+                rollnoParameter.Value = Rollno;
+                cmd.Parameters.Add(rollnoParameter);
 
                 // The size caps each output value: 6 characters for the OTP, 10 for the mobile,
                 // 250 for the message, 1 for the generate flag and 100 for the email. Longer
                 // values from the procedure are cut to these lengths.
-                SqlParameter retTotalRecords = new SqlParameter("@OTP", SqlDbType.VarChar, 6);
-                retTotalRecords.Direction = ParameterDirection.Output;
-                cmd.Parameters.Add(retTotalRecords);
+                SqlParameter otpParameter = new SqlParameter("@OTP", SqlDbType.VarChar, 6);
+                otpParameter.Direction = ParameterDirection.Output;
+                cmd.Parameters.Add(otpParameter);
 
-                SqlParameter retTotalRecords1 = new SqlParameter("@Mobile", SqlDbType.VarChar, 10);
-                retTotalRecords1.Direction = ParameterDirection.Output;
-                cmd.Parameters.Add(retTotalRecords1);
+                SqlParameter mobileParameter = new SqlParameter("@Mobile", SqlDbType.VarChar, 10);
+                mobileParameter.Direction = ParameterDirection.Output;
+                cmd.Parameters.Add(mobileParameter);
 
-                SqlParameter retTotalRecords2 = new SqlParameter("@Msg", SqlDbType.VarChar, 250);
-                retTotalRecords2.Direction = ParameterDirection.Output;
-                cmd.Parameters.Add(retTotalRecords2);
+                SqlParameter msgParameter = new SqlParameter("@Msg", SqlDbType.VarChar, 250);
+                msgParameter.Direction = ParameterDirection.Output;
+                cmd.Parameters.Add(msgParameter);
 
-                SqlParameter retTotalRecords3 = new SqlParameter("@IsGenerate", SqlDbType.VarChar, 1);
-                retTotalRecords3.Direction = ParameterDirection.Output;
-                cmd.Parameters.Add(retTotalRecords3);
+                SqlParameter isGenerateParameter = new SqlParameter("@IsGenerate", SqlDbType.VarChar, 1);
+                isGenerateParameter.Direction = ParameterDirection.Output;
+                cmd.Parameters.Add(isGenerateParameter);
 
-                SqlParameter retTotalRecords4 = new SqlParameter("@Email", SqlDbType.VarChar, 100);
-                retTotalRecords4.Direction = ParameterDirection.Output;
-                cmd.Parameters.Add(retTotalRecords4);
+                SqlParameter emailParameter = new SqlParameter("@Email", SqlDbType.VarChar, 100);
+                emailParameter.Direction = ParameterDirection.Output;
+                cmd.Parameters.Add(emailParameter);
 
                 cmd.CommandTimeout = 100;
                 cmd.Connection.Open();
@@ -950,11 +948,11 @@ namespace LMSWcfServices.DataRespository
                 // Output parameters are read only after ExecuteNonQuery. A null output comes back
                 // as DBNull, and DBNull.ToString() gives an empty string, so callers see empty
                 // values rather than null.
-                model.IsGenrateOtp = retTotalRecords3.Value.ToString();
-                model.Mobile = retTotalRecords1.Value.ToString();
-                model.Msg = retTotalRecords2.Value.ToString();
-                model.Otp = retTotalRecords.Value.ToString();
-                model.Email = retTotalRecords4.Value.ToString();
+                model.IsGenrateOtp = isGenerateParameter.Value.ToString();
+                model.Mobile = mobileParameter.Value.ToString();
+                model.Msg = msgParameter.Value.ToString();
+                model.Otp = otpParameter.Value.ToString();
+                model.Email = emailParameter.Value.ToString();
 
             }
 
@@ -973,31 +971,31 @@ namespace LMSWcfServices.DataRespository
                 cmd.CommandText = "[dbo].[Sp_Validate_ATQResult_Otp]";
                 cmd.CommandType = CommandType.StoredProcedure;
 
-                SqlParameter CustomerNo = new SqlParameter();
-                CustomerNo.ParameterName = "@Rollno";
-                CustomerNo.SqlDbType = System.Data.SqlDbType.VarChar;
-                CustomerNo.Direction = ParameterDirection.Input;
-                CustomerNo.Value = Rollno;
-                cmd.Parameters.Add(CustomerNo);
+                SqlParameter rollnoParameter = new SqlParameter();
+                rollnoParameter.ParameterName = "@Rollno";
+                rollnoParameter.SqlDbType = SqlDbType.VarChar;
+                rollnoParameter.Direction = ParameterDirection.Input;
+                rollnoParameter.Value = Rollno;
+                cmd.Parameters.Add(rollnoParameter);
 
-                SqlParameter OTP = new SqlParameter();
-                OTP.ParameterName = "@OTP";
-                OTP.SqlDbType = System.Data.SqlDbType.VarChar;
-                OTP.Direction = ParameterDirection.Input;
-                OTP.Value = Otp;
-                cmd.Parameters.Add(OTP);
+                SqlParameter otpParameter = new SqlParameter();
+                otpParameter.ParameterName = "@OTP";
+                otpParameter.SqlDbType = SqlDbType.VarChar;
+                otpParameter.Direction = ParameterDirection.Input;
+                otpParameter.Value = Otp;
+                cmd.Parameters.Add(otpParameter);
 
                 // A single-character result flag is returned as text; its meaning is set by the
                 // procedure.
-                SqlParameter retTotalRecords = new SqlParameter("@Result", SqlDbType.VarChar, 1);
-                retTotalRecords.Direction = ParameterDirection.Output;
-                cmd.Parameters.Add(retTotalRecords);
+                SqlParameter resultParameter = new SqlParameter("@Result", SqlDbType.VarChar, 1);
+                resultParameter.Direction = ParameterDirection.Output;
+                cmd.Parameters.Add(resultParameter);
 
                 cmd.CommandTimeout = 100;
                 cmd.Connection.Open();
                 cmd.ExecuteNonQuery();
                 
-                return retTotalRecords.Value.ToString();
+                return resultParameter.Value.ToString();
 
             }
 
@@ -1007,7 +1005,7 @@ namespace LMSWcfServices.DataRespository
         {
             // A null value is sent as an empty string rather than DBNull, so the procedures
             // receive '' for a missing roll number or token.
-            return new SqlParameter(name, (object)(value ?? ""));
+            return new SqlParameter(name, value ?? "");
         }
 
         public DataTable ExecuteQuery(string query)
@@ -1050,8 +1048,7 @@ namespace LMSWcfServices.DataRespository
 
         public object getConnection()
         {
-            EntityConnection ec = (EntityConnection)  _entities.Connection;
-            return ec;
+            return _entities.Connection;
         }
 
         /// <summary>
@@ -1345,8 +1342,8 @@ namespace LMSWcfServices.DataRespository
             {
                 List<Tbl_AntheTestRecordDetails> DetailedResultList = _resultEntities.Tbl_AntheTestRecordDetails.Where(x => x.TestRecID == Id && x.RollNo == RollNo).ToList();
 
-                List<Model.RelativePfmAnls> powerBookmarkFormList = new List<Model.RelativePfmAnls>();
-                powerBookmarkFormList = (from p in DetailedResultList
+                List<Model.RelativePfmAnls> relativePfmBySubjects = new List<Model.RelativePfmAnls>();
+                relativePfmBySubjects = (from p in DetailedResultList
                                          group p by new { p.SubjectID } into g
                                          select new Model.RelativePfmAnls()
                                          { 
@@ -1361,7 +1358,7 @@ namespace LMSWcfServices.DataRespository
                                                 BlankAnswer = string.Join(",", g.OrderBy(s => s.SubjectID).Where(s => !s.BlankAnswer.Trim().Equals("")).Select(s => s.BlankAnswer)),
                                             }
                                          }).ToList<Model.RelativePfmAnls>();
-                return powerBookmarkFormList;
+                return relativePfmBySubjects;
             }
             catch
             {
